@@ -1,0 +1,381 @@
+using System;
+using System.Data;
+using TDRStudio.DataAccessLayer;
+using TDRStudio.DataAccessLayer.TDRDBTableAdapters;
+using System.ComponentModel;
+using TDRDevices;
+using TDRDevices.Helpers;
+using TDRStudio.DataAccessLayer.Library;
+
+namespace TDRStudio.BLL
+{
+    /// <summary>
+    /// Stores instrument configurations and maps them to and from device objects. The database
+    /// columns hold default settings per configuration.
+    /// </summary>
+    public class TDRDevicesBLL
+    {
+        #region CLASS MEMBERS
+
+        private TDRTableAdapter _TDRAdapter;
+        /// <summary>
+        /// Data access adapter
+        /// </summary>
+        protected TDRTableAdapter Adapter
+        {
+            get
+            {
+                if (_TDRAdapter == null)
+                    _TDRAdapter = new TDRTableAdapter();
+
+                return _TDRAdapter;
+            }
+        }
+        #endregion
+
+        #region METHODS
+        [DataObjectMethod(DataObjectMethodType.Insert, true)]
+        public bool AddTDR(int tdrModelId, String name, String serialNumber, 
+            int comunicationTypeId,
+            int waveRetrievalDelay, 
+            double velocityOfPropagation, 
+            int noiseFilter, 
+            int zeroOffset, 
+            int vo,
+            int vi,
+            int verticalScale, 
+            int verticalPosition, 
+            double minCursorPosition, 
+            double maxCursorPosition, 
+            double cursorPosition,
+            double distanceBetweenSamples, 
+            int numberOfWavePoints, 
+            int distanceUnitsId, 
+            int timeUnitsId,
+            double pulseSlopeConstant,
+            out Int32? Id)
+        {
+            #region INSERT TDR 
+            // A detached table with one new row makes Update perform a single insert. The
+            // parameters map one to one onto the default-value columns.
+            TDRDB.TDRDataTable tdrTable = new TDRDB.TDRDataTable();
+            TDRDB.TDRRow tdrRow = tdrTable.NewTDRRow();
+
+            tdrRow.TDRModelId = tdrModelId;
+            tdrRow.Name = name;
+            // A null serial number is stored as a database null.
+            if (null == serialNumber)
+                tdrRow.SetSerialNumberNull();
+            else
+                tdrRow.SerialNumber = serialNumber;
+            tdrRow.ComunicationTypeId = comunicationTypeId;
+            tdrRow.CursorPositionDefaultValue = cursorPosition;
+            tdrRow.WaveRetrievalDelayDefalutValue = waveRetrievalDelay;
+            tdrRow.VelocityOfPropagationDefalutValue = velocityOfPropagation;
+            tdrRow.NoiseFilterDefalutValue = noiseFilter;
+            tdrRow.ZeroOffsetDefalutValue = zeroOffset;
+            tdrRow.VoDefalutValue = vo;
+            tdrRow.ViDefalutValue = vi;
+            tdrRow.VerticalPositionDefalutValue = verticalPosition;
+            tdrRow.VerticalScaleDefalutValue = verticalScale;
+            tdrRow.MinCursorPositionDefalutValue = minCursorPosition;
+            tdrRow.MaxCursorPositionDefalutValue = maxCursorPosition;
+            tdrRow.DistanceBetweenSamplesDefaultValue = distanceBetweenSamples;
+            tdrRow.NumberOfWavePointsDefaultValue = numberOfWavePoints;
+            tdrRow.DistanceUnitsId = distanceUnitsId ;
+            tdrRow.TimeUnitsId = timeUnitsId ;
+            tdrRow.PulseSlopeConstant = pulseSlopeConstant;
+
+            tdrTable.AddTDRRow(tdrRow);
+            int result = Adapter.Update(tdrTable);
+
+            // Id is set only when exactly one row was inserted, and is read from the row after
+            // Update.
+            Id = null;
+            if (result == 1)
+            {
+                Id = tdrRow.Id;
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+            #endregion
+        }
+
+        public bool AddTDRDevice(ref GenericTDR tdrDevice)
+        {
+            TDRDB.TDRDataTable tdrTable = new TDRDB.TDRDataTable();
+            // A null device returns false without touching the database.
+            if (tdrDevice != null)
+            {
+                // The converted row carries the device's Id, which is replaced with -1 so the row
+                // is treated as new. On success the key the row holds after Update is written back
+                // to the caller's device.
+                TDRDB.TDRRow tdrRow = ConvertToTDRRow(tdrDevice);
+                tdrRow.Id = -1;
+                tdrTable.AddTDRRow(tdrRow);
+                int result = Adapter.Update(tdrTable);
+                if (result == 1)
+                {
+                    tdrDevice.Id = tdrRow.Id;
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        [DataObjectMethod(DataObjectMethodType.Select, true)]
+        public TDRDB.TDRDataTable GetTDRs()
+        {
+            return Adapter.GetData();
+        }
+
+        [DataObjectMethod(DataObjectMethodType.Select, false)]
+        public TDRDB.TDRDataTable GetTDRById(int tdrId)
+        {
+            return Adapter.GetDataById(tdrId);
+        }
+
+        public GenericTDR GetTDRDeviceById(int tdrId)
+        {
+            // The first row is indexed without a check, so an unknown Id throws. A model with no
+            // matching case yields null.
+            return ConvertToTDRDevice(GetTDRById(tdrId)[0]);
+        }
+
+        [DataObjectMethod(DataObjectMethodType.Select, false)]
+        public TDRDB.TDRDataTable GetTDRByTDRModelId(int tdrModelId)
+        {
+            return Adapter.GetDataByTDRModelId(tdrModelId);
+        }
+
+
+        [DataObjectMethod(DataObjectMethodType.Update, true)]
+        public bool UpdateTDR(int tdrId, int tdrModelId, String name, String serialNumber, 
+            int comunicationTypeId,
+            int waveRetrievalDelay, 
+            double velocityOfPropagation, 
+            int noiseFilter, 
+            int zeroOffset, 
+            int vo,
+            int vi,
+            int verticalScale, 
+            int verticalPosition, 
+            double minCursorPosition, 
+            double maxCursorPosition,
+            double cursorPosition,
+            double distanceBetweenSamples, 
+            int numberOfWavePoints, 
+            int distanceUnitsId, 
+            int timeUnitsId,
+            double pulseSlopeConstant)
+        {
+            // The stored row is loaded and every field is overwritten. An unknown Id returns false
+            // with no write.
+            TDRDB.TDRDataTable tdrTable = Adapter.GetDataById(tdrId);
+            if (tdrTable.Count == 0)
+                return false;
+
+            TDRDB.TDRRow tdrRow = tdrTable[0];
+
+            tdrRow.TDRModelId = tdrModelId;
+
+            tdrRow.Name = name;
+            // A null serial number clears the stored value, unlike the description handling in the
+            // other classes.
+            if (null == serialNumber)
+                tdrRow.SetSerialNumberNull();
+            else
+                tdrRow.SerialNumber = serialNumber;
+            tdrRow.ComunicationTypeId = comunicationTypeId;
+            tdrRow.CursorPositionDefaultValue = cursorPosition;
+            tdrRow.WaveRetrievalDelayDefalutValue = waveRetrievalDelay;
+            tdrRow.VelocityOfPropagationDefalutValue = velocityOfPropagation;
+            tdrRow.NoiseFilterDefalutValue = noiseFilter;
+            tdrRow.ZeroOffsetDefalutValue = zeroOffset;
+            tdrRow.VoDefalutValue = vo;
+            tdrRow.ViDefalutValue = vi;
+            tdrRow.VerticalPositionDefalutValue = verticalPosition;
+            tdrRow.VerticalScaleDefalutValue = verticalScale;
+            tdrRow.MinCursorPositionDefalutValue = minCursorPosition;
+            tdrRow.MaxCursorPositionDefalutValue = maxCursorPosition;
+            tdrRow.DistanceBetweenSamplesDefaultValue = distanceBetweenSamples;
+            tdrRow.NumberOfWavePointsDefaultValue = numberOfWavePoints;
+            tdrRow.DistanceUnitsId = distanceUnitsId;
+            tdrRow.TimeUnitsId = timeUnitsId;
+            tdrRow.PulseSlopeConstant = pulseSlopeConstant;
+
+            int result = Adapter.Update(tdrTable);
+
+            return (result == 1);
+        }
+
+        [DataObjectMethod(DataObjectMethodType.Delete, true)]
+        public bool DeleteTDR(int tdrId)
+        {
+            // True only when exactly one row was removed.
+            int result = Adapter.DeleteById(tdrId);
+            return (result == 1);
+        }
+
+        private GenericTDR ConvertToTDRDevice(TDRDB.TDRRow tDRRow)
+        {
+            GenericTDR device = null;
+            // TDRModelId is cast straight to TDRDeviceType, so the stored model ids must match
+            // that enum's values. Any other id reaches default and returns null.
+            switch ((TDRDeviceType)tDRRow.TDRModelId)
+            {
+                case TDRDeviceType.Tektronix1502C:
+                    TDRDevices.Tektronix1502C tektronix1502C1 = new Tektronix1502C();
+                    tektronix1502C1.Id = tDRRow.Id;
+                    tektronix1502C1.Name = tDRRow.Name;
+                    tektronix1502C1.SerialNumber = tDRRow.SerialNumber;
+                    // Doubles are narrowed to float for the device and lose precision beyond float
+                    // range. ZeroOffset goes through UInt32, so a negative stored value throws
+                    // OverflowException.
+                    tektronix1502C1.CursorPosition = Convert.ToSingle(tDRRow.CursorPositionDefaultValue);
+                    tektronix1502C1.WaveRetrievalDelay = tDRRow.WaveRetrievalDelayDefalutValue;
+                    tektronix1502C1.VelocityOfPropagation = Convert.ToSingle(tDRRow.VelocityOfPropagationDefalutValue);
+                    tektronix1502C1.NoiseFilter = tDRRow.NoiseFilterDefalutValue;
+                    tektronix1502C1.ZeroOffset = Convert.ToUInt32(tDRRow.ZeroOffsetDefalutValue);
+                    tektronix1502C1.Vo = tDRRow.VoDefalutValue;
+                    tektronix1502C1.Vi = tDRRow.ViDefalutValue;
+                    tektronix1502C1.VerticalScale = tDRRow.VerticalScaleDefalutValue;
+                    tektronix1502C1.VerticalPosition = tDRRow.VerticalPositionDefalutValue;
+                    tektronix1502C1.MinCursorPosition = tDRRow.MinCursorPositionDefalutValue;
+                    tektronix1502C1.MaxCursorPosition = tDRRow.MaxCursorPositionDefalutValue;
+                    // The column holds a distance value, which is turned back into the device's
+                    // per-division index. The reverse conversion below stores DistancePerDivision
+                    // directly.
+                    tektronix1502C1.DistancePerDivision = tektronix1502C1.GetDistancePerDivisionIndex(tDRRow.DistanceBetweenSamplesDefaultValue);
+                    tektronix1502C1.NumberOfWavePoints = tDRRow.NumberOfWavePointsDefaultValue;
+                    tektronix1502C1.DistanceUnits = (DistanceUnit)tDRRow.DistanceUnitsId;
+                    tektronix1502C1.TimeUnits = (TimeUnit)tDRRow.TimeUnitsId;
+                    tektronix1502C1.PulseSlopeConstant = tDRRow.PulseSlopeConstant;
+                    device = tektronix1502C1;
+                    break;
+                case TDRDeviceType.CampbellTDR100:
+                    TDRDevices.CampbellTDR100 campbellTDR1001 = new CampbellTDR100();
+                    campbellTDR1001.Id = tDRRow.Id;
+                    campbellTDR1001.Name = tDRRow.Name;
+                    campbellTDR1001.SerialNumber = tDRRow.SerialNumber;
+                    campbellTDR1001.CursorPosition = Convert.ToSingle(tDRRow.CursorPositionDefaultValue);
+                    campbellTDR1001.VelocityOfPropagation = Convert.ToSingle(tDRRow.VelocityOfPropagationDefalutValue);
+                    // This model keeps its averaging setting in the noise filter column, and its
+                    // window length in the distance-between-samples column.
+                    campbellTDR1001.WaveformAveraging = tDRRow.NoiseFilterDefalutValue;
+                    campbellTDR1001.MinCursorPosition = tDRRow.MinCursorPositionDefalutValue;
+                    campbellTDR1001.MaxCursorPosition = tDRRow.MaxCursorPositionDefalutValue;
+                    campbellTDR1001.WindowLength = tDRRow.DistanceBetweenSamplesDefaultValue;
+                    campbellTDR1001.NumberOfWavePoints = tDRRow.NumberOfWavePointsDefaultValue;
+                    campbellTDR1001.DistanceUnits = (DistanceUnit)tDRRow.DistanceUnitsId;
+                    campbellTDR1001.TimeUnits = (TimeUnit)tDRRow.TimeUnitsId;
+                    campbellTDR1001.PulseSlopeConstant = tDRRow.PulseSlopeConstant;
+                    device = campbellTDR1001;
+                    break;
+                case TDRDeviceType.Virtual:
+                    TDRDevices.VirtualTDR virtualTDR = new VirtualTDR();
+                    virtualTDR.Id = tDRRow.Id;
+                    virtualTDR.Name = tDRRow.Name;
+                    virtualTDR.SerialNumber = tDRRow.SerialNumber;
+                    virtualTDR.CursorPosition = Convert.ToSingle(tDRRow.CursorPositionDefaultValue);
+                    virtualTDR.VelocityOfPropagation = Convert.ToSingle(tDRRow.VelocityOfPropagationDefalutValue);
+                    virtualTDR.MinCursorPosition = tDRRow.MinCursorPositionDefalutValue;
+                    virtualTDR.MaxCursorPosition = tDRRow.MaxCursorPositionDefalutValue;
+                    virtualTDR.WindowLength = tDRRow.DistanceBetweenSamplesDefaultValue;
+                    virtualTDR.NumberOfWavePoints = tDRRow.NumberOfWavePointsDefaultValue;
+                    virtualTDR.DistanceUnits = (DistanceUnit)tDRRow.DistanceUnitsId;
+                    virtualTDR.TimeUnits = (TimeUnit)tDRRow.TimeUnitsId;
+                    virtualTDR.PulseSlopeConstant = tDRRow.PulseSlopeConstant;
+                    device = virtualTDR;
+                    break;
+                case TDRDeviceType.TraseSystem:
+                    TraseTDR traseTDR = new TraseTDR();
+                    traseTDR.Id = tDRRow.Id;
+                    traseTDR.Name = tDRRow.Name;
+                    traseTDR.SerialNumber = tDRRow.SerialNumber;
+                    traseTDR.CursorPosition = Convert.ToSingle(tDRRow.CursorPositionDefaultValue);
+                    traseTDR.VelocityOfPropagation = Convert.ToSingle(tDRRow.VelocityOfPropagationDefalutValue);
+                    traseTDR.MinCursorPosition = tDRRow.MinCursorPositionDefalutValue;
+                    traseTDR.MaxCursorPosition = tDRRow.MaxCursorPositionDefalutValue;
+                    traseTDR.WindowLength = tDRRow.DistanceBetweenSamplesDefaultValue;
+                    traseTDR.NumberOfWavePoints = tDRRow.NumberOfWavePointsDefaultValue;
+                    traseTDR.DistanceUnits = (DistanceUnit)tDRRow.DistanceUnitsId;
+                    traseTDR.TimeUnits = (TimeUnit)tDRRow.TimeUnitsId;
+                    traseTDR.PulseSlopeConstant = tDRRow.PulseSlopeConstant;
+                    device = traseTDR;
+                    break;
+                default:
+                    break;
+            }
+            return device;
+        }
+
+        private TDRDB.TDRRow ConvertToTDRRow(GenericTDR tdr)
+        {
+            TDRDB.TDRDataTable tdrTable = new TDRDB.TDRDataTable();
+            TDRDB.TDRRow tdrRow = tdrTable.NewTDRRow();
+
+            // Only Tektronix1502C and CampbellTDR100 are mapped. Any other device type throws
+            // ApplicationException.
+            if (tdr is Tektronix1502C)
+            {
+                Tektronix1502C device = (Tektronix1502C)tdr;
+                tdrRow.Id = device.Id;
+                tdrRow.Name = device.Name;
+                tdrRow.SerialNumber = device.SerialNumber;
+                tdrRow.CursorPositionDefaultValue = Convert.ToDouble(device.CursorPosition) ;
+                tdrRow.WaveRetrievalDelayDefalutValue = device.WaveRetrievalDelay;
+                tdrRow.VelocityOfPropagationDefalutValue = Convert.ToDouble(device.VelocityOfPropagation);
+                tdrRow.NoiseFilterDefalutValue = device.NoiseFilter;
+                tdrRow.ZeroOffsetDefalutValue = Convert.ToInt32(device.ZeroOffset);
+                tdrRow.VoDefalutValue = device.Vo;
+                tdrRow.ViDefalutValue = device.Vi;
+                tdrRow.VerticalScaleDefalutValue = device.VerticalScale;
+                tdrRow.VerticalPositionDefalutValue = device.VerticalPosition;
+                tdrRow.MinCursorPositionDefalutValue = device.MinCursorPosition;
+                tdrRow.MaxCursorPositionDefalutValue = device.MaxCursorPosition;
+                tdrRow.DistanceBetweenSamplesDefaultValue = Convert.ToDouble(device.DistancePerDivision );
+                tdrRow.NumberOfWavePointsDefaultValue = device.NumberOfWavePoints;
+                tdrRow.DistanceUnitsId = (int)device.DistanceUnits ;
+                tdrRow.TimeUnitsId = (int)device.TimeUnits ;
+                tdrRow.PulseSlopeConstant = device.PulseSlopeConstant;
+            }
+            else if (tdr is CampbellTDR100)
+            {
+                TDRDevices.CampbellTDR100 device = (CampbellTDR100)tdr;
+                tdrRow.Id = device.Id;
+                tdrRow.Name = device.Name;
+                tdrRow.SerialNumber = device.SerialNumber;
+                tdrRow.CursorPositionDefaultValue = Convert.ToDouble(device.CursorPosition) ;
+                // Columns this model has no setting for are written as 0, and reading them back
+                // ignores them.
+                tdrRow.WaveRetrievalDelayDefalutValue = 0;
+                tdrRow.VelocityOfPropagationDefalutValue = Convert.ToDouble(device.VelocityOfPropagation);
+                tdrRow.NoiseFilterDefalutValue = device.WaveformAveraging;
+                tdrRow.ZeroOffsetDefalutValue = 0;
+                tdrRow.VoDefalutValue = 0;
+                tdrRow.ViDefalutValue = 0;
+                tdrRow.VerticalScaleDefalutValue = 0;
+                tdrRow.VerticalPositionDefalutValue = 0;
+                tdrRow.MinCursorPositionDefalutValue = device.MinCursorPosition;
+                tdrRow.MaxCursorPositionDefalutValue = device.MaxCursorPosition;
+                tdrRow.DistanceBetweenSamplesDefaultValue = device.WindowLength;
+                tdrRow.NumberOfWavePointsDefaultValue = device.NumberOfWavePoints;
+                tdrRow.DistanceUnitsId = (int)device.DistanceUnits ;
+                tdrRow.TimeUnitsId = (int)device.TimeUnits ;
+                tdrRow.PulseSlopeConstant = device.PulseSlopeConstant;
+            }
+            else
+            {
+                throw new System.ApplicationException("Unable to cast specified device.");
+            }
+
+            return tdrRow;
+        }
+        #endregion
+
+    }
+}
