@@ -29,8 +29,8 @@ namespace TDRStudio.Maths.ArrayProcessing
         // empty constructor
         public Filter()
         {
-            // Length 0 is even, so this constructor always throws.
-            Length = 0;
+            // The smallest odd length.
+            Length = 1;
         }
 
         // values in constructor

@@ -67,13 +67,13 @@ namespace TDRStudio.Maths.Interpolation
             yi[N - 1] = yValues[referenceEnd];
 
             {
-                // Source samples per output point in the reference window. The quadratic and
+                // Source samples per output step in the reference window. The quadratic and
                 // Hermite modes index by k times this ratio, not by the xi values.
-                double cociente = (Convert.ToDouble(referenceEnd - referenceStart)) / Convert.ToDouble(N);
+                double cociente = (Convert.ToDouble(referenceEnd - referenceStart)) / Convert.ToDouble(N - 1);
                 int md;
                 // Mean sample spacing for None and Linear, which assume even spacing from
                 // xValues[0].
-                double dstep = (xValues[xValues.Length - 1] - xValues[0]) / xValues.Length;
+                double dstep = (xValues[xValues.Length - 1] - xValues[0]) / (xValues.Length - 1);
                 int i, j, k;
                 switch (mode)
                 {

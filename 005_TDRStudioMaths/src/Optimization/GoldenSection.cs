@@ -31,6 +31,11 @@ namespace TDRStudio.Maths.Optimization
             this.LaunchMinimization();
         }
 
+        public override double Maximize(FunctionToOptimizate f, double[] initialValues, double[] lowerBounds, double[] upperBounds, int maxNumberOfIterations, double bestFit, out double[] optimizedValues)
+        {
+            throw new NotSupportedException();
+        }
+
         public override void BeginAsyncMaximize(FunctionToOptimizate f, double[] initialValues, double[] lowerBounds, double[] upperBounds, int maxNumberOfIterations, double bestFit)
         {
             funcOpt = f;

@@ -1,0 +1,29 @@
+namespace TDRDevices
+{
+    /// <summary>
+    /// Campbell Scientific TDR100.
+    /// </summary>
+    public class CampbellTDR100 : GenericTDR
+    {
+        public override TDRDeviceType Model { get { return TDRDeviceType.Campbell; } }
+        public int WaveformAveraging { get; set; }
+        public double WindowLength { get; set; }
+
+        /// <summary>
+        /// Copies the configurator settings onto target; Id, Communications, the cursor limits and
+        /// PulseSlopeConstant stay as they are.
+        /// </summary>
+        public void CopyTo(CampbellTDR100 target)
+        {
+            target.Name = Name;
+            target.SerialNumber = SerialNumber;
+            target.CursorPosition = CursorPosition;
+            target.VelocityOfPropagation = VelocityOfPropagation;
+            target.NumberOfWavePoints = NumberOfWavePoints;
+            target.DistanceUnits = DistanceUnits;
+            target.TimeUnits = TimeUnits;
+            target.WaveformAveraging = WaveformAveraging;
+            target.WindowLength = WindowLength;
+        }
+    }
+}

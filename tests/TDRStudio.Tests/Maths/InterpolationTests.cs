@@ -1,0 +1,27 @@
+using System;
+using System.Linq;
+using Xunit;
+using Interpolator = TDRStudio.Maths.Interpolation.Interpolation;
+
+namespace TDRStudio.Tests.Maths
+{
+    public class InterpolationTests
+    {
+        // y = 2x + 1 sampled at x = 0..10.
+        static readonly double[] x = Enumerable.Range(0, 11).Select(i => (double)i).ToArray();
+        static readonly double[] y = x.Select(v => 2 * v + 1).ToArray();
+
+        [Fact]
+        public void InterpolationFollowsALineOnEvenlySpacedPoints()
+        {
+            Interpolator interpolation = new Interpolator();
+            double[] xi = { 0, 2.5, 5, 7.5, 10 };
+            double[] line = { 1, 6, 11, 16, 21 };
+
+            Assert.Equal(line, interpolation.InterpolateLinear(x, y, xi));
+            Assert.Equal(line, interpolation.InterpolateCuadratic(x, y, xi).Select(v => Math.Round(v, 9)));
+            // None takes the nearest sample.
+            Assert.Equal(new double[] { 1, 5, 13, 21 }, interpolation.InterpolateNone(x, y, new[] { 0, 2.4, 5.6, 10 }));
+        }
+    }
+}
