@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.ComponentModel;
 using TDRStudio.DataAccessLayer.TDRDBTableAdapters;
-using TDRStudio.DataAccessLayer.TDRDB;
+using static TDRStudio.DataAccessLayer.TDRDB;
 
 namespace TDRStudio.BLL
 {

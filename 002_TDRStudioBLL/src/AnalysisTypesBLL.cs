@@ -4,7 +4,6 @@ using TDRStudio.DataAccessLayer.TDRDBTableAdapters;
 using System.ComponentModel;
 using TDRDevices;
 using TDRDevices.Helpers;
-using TDRStudio.DataAccessLayer.Library;
 
 namespace TDRStudio.BLL
 {

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using TDRStudio.DataAccessLayer.TDRDBTableAdapters;
-using TDRStudio.DataAccessLayer.TDRDB;
+using static TDRStudio.DataAccessLayer.TDRDB;
 
 namespace TDRStudio.BLL
 {
@@ -70,8 +70,7 @@ namespace TDRStudio.BLL
                 }
                 else
                 {
-                    // The minimum-resolution spacing argument is only tested for null here; its
-                    // value is not written to the row.
+                    measureRow.DistanceBetweenSamplesAtMinimumHorizontalResolution = distanceBetweenSamplesAtMinimumHorizontalResolution.Value;
                     measureRow.WavePointsAtMinimumHorizontalResolution = new Byte[wavePointsAtMinimumHorizontalResolution.Length * 8];
                     index = 0;
                     for (int i = 0; i < wavePointsAtMinimumHorizontalResolution.Length; i++)
@@ -177,6 +176,7 @@ namespace TDRStudio.BLL
             }
             else
             {
+                measureRow.DistanceBetweenSamplesAtMinimumHorizontalResolution = distanceBetweenSamplesAtMinimumHorizontalResolution.Value;
                 measureRow.WavePointsAtMinimumHorizontalResolution = new Byte[wavePointsAtMinimumHorizontalResolution.Length * 8];
                 index = 0;
                 for (int i = 0; i < wavePointsAtMinimumHorizontalResolution.Length; i++)

@@ -5,7 +5,7 @@ using TDRDevices.Probes;
 using TDRDevices.Cables;
 using TDRDevices.MUX;
 
-using TDRStudio.DataAccessLayer.TDRDB;
+using static TDRStudio.DataAccessLayer.TDRDB;
 
 namespace TDRStudio.BLL
 {

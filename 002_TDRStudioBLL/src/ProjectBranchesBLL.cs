@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using TDRStudio.DataAccessLayer.TDRDBTableAdapters;
-using TDRStudio.DataAccessLayer.TDRDB;
+using static TDRStudio.DataAccessLayer.TDRDB;
 
 namespace TDRStudio.BLL
 {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using TDRStudio.DataAccessLayer.TDRDBTableAdapters;
 using TDRDevices.Helpers;
 using TDRDevices;
-using TDRStudio.DataAccessLayer.TDRDB;
+using static TDRStudio.DataAccessLayer.TDRDB;
 
 namespace TDRStudio.BLL
 {

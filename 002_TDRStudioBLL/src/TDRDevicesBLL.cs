@@ -5,7 +5,6 @@ using TDRStudio.DataAccessLayer.TDRDBTableAdapters;
 using System.ComponentModel;
 using TDRDevices;
 using TDRDevices.Helpers;
-using TDRStudio.DataAccessLayer.Library;
 
 namespace TDRStudio.BLL
 {
@@ -114,6 +113,7 @@ namespace TDRStudio.BLL
                 // is treated as new. On success the key the row holds after Update is written back
                 // to the caller's device.
                 TDRDB.TDRRow tdrRow = ConvertToTDRRow(tdrDevice);
+                tdrTable = (TDRDB.TDRDataTable)tdrRow.Table;
                 tdrRow.Id = -1;
                 tdrTable.AddTDRRow(tdrRow);
                 int result = Adapter.Update(tdrTable);
@@ -231,7 +231,7 @@ namespace TDRStudio.BLL
                     TDRDevices.Tektronix1502C tektronix1502C1 = new Tektronix1502C();
                     tektronix1502C1.Id = tDRRow.Id;
                     tektronix1502C1.Name = tDRRow.Name;
-                    tektronix1502C1.SerialNumber = tDRRow.SerialNumber;
+                    if (!tDRRow.IsSerialNumberNull()) tektronix1502C1.SerialNumber = tDRRow.SerialNumber;
                     // Doubles are narrowed to float for the device and lose precision beyond float
                     // range. ZeroOffset goes through UInt32, so a negative stored value throws
                     // OverflowException.
@@ -247,8 +247,7 @@ namespace TDRStudio.BLL
                     tektronix1502C1.MinCursorPosition = tDRRow.MinCursorPositionDefalutValue;
                     tektronix1502C1.MaxCursorPosition = tDRRow.MaxCursorPositionDefalutValue;
                     // The column holds a distance value, which is turned back into the device's
-                    // per-division index. The reverse conversion below stores DistancePerDivision
-                    // directly.
+                    // per-division index.
                     tektronix1502C1.DistancePerDivision = tektronix1502C1.GetDistancePerDivisionIndex(tDRRow.DistanceBetweenSamplesDefaultValue);
                     tektronix1502C1.NumberOfWavePoints = tDRRow.NumberOfWavePointsDefaultValue;
                     tektronix1502C1.DistanceUnits = (DistanceUnit)tDRRow.DistanceUnitsId;
@@ -260,7 +259,7 @@ namespace TDRStudio.BLL
                     TDRDevices.CampbellTDR100 campbellTDR1001 = new CampbellTDR100();
                     campbellTDR1001.Id = tDRRow.Id;
                     campbellTDR1001.Name = tDRRow.Name;
-                    campbellTDR1001.SerialNumber = tDRRow.SerialNumber;
+                    if (!tDRRow.IsSerialNumberNull()) campbellTDR1001.SerialNumber = tDRRow.SerialNumber;
                     campbellTDR1001.CursorPosition = Convert.ToSingle(tDRRow.CursorPositionDefaultValue);
                     campbellTDR1001.VelocityOfPropagation = Convert.ToSingle(tDRRow.VelocityOfPropagationDefalutValue);
                     // This model keeps its averaging setting in the noise filter column, and its
@@ -279,7 +278,7 @@ namespace TDRStudio.BLL
                     TDRDevices.VirtualTDR virtualTDR = new VirtualTDR();
                     virtualTDR.Id = tDRRow.Id;
                     virtualTDR.Name = tDRRow.Name;
-                    virtualTDR.SerialNumber = tDRRow.SerialNumber;
+                    if (!tDRRow.IsSerialNumberNull()) virtualTDR.SerialNumber = tDRRow.SerialNumber;
                     virtualTDR.CursorPosition = Convert.ToSingle(tDRRow.CursorPositionDefaultValue);
                     virtualTDR.VelocityOfPropagation = Convert.ToSingle(tDRRow.VelocityOfPropagationDefalutValue);
                     virtualTDR.MinCursorPosition = tDRRow.MinCursorPositionDefalutValue;
@@ -295,7 +294,7 @@ namespace TDRStudio.BLL
                     TraseTDR traseTDR = new TraseTDR();
                     traseTDR.Id = tDRRow.Id;
                     traseTDR.Name = tDRRow.Name;
-                    traseTDR.SerialNumber = tDRRow.SerialNumber;
+                    if (!tDRRow.IsSerialNumberNull()) traseTDR.SerialNumber = tDRRow.SerialNumber;
                     traseTDR.CursorPosition = Convert.ToSingle(tDRRow.CursorPositionDefaultValue);
                     traseTDR.VelocityOfPropagation = Convert.ToSingle(tDRRow.VelocityOfPropagationDefalutValue);
                     traseTDR.MinCursorPosition = tDRRow.MinCursorPositionDefalutValue;
@@ -372,6 +371,9 @@ namespace TDRStudio.BLL
             {
                 throw new System.ApplicationException("Unable to cast specified device.");
             }
+            tdrRow.TDRModelId = (int)tdr.Model;
+            // Every device talks through a serial port, communication type 1.
+            tdrRow.ComunicationTypeId = 1;
 
             return tdrRow;
         }

@@ -445,13 +445,6 @@ namespace TDRStudio.DataAccessLayer {
             
             private global::System.Data.DataColumn columnUseLongTimeWaveForm;
             
-            private AnalysisRowChangeEventHandler AnalysisRowChanging;
-            private AnalysisRowChangeEventHandler AnalysisRowChanged;
-            
-            private AnalysisRowChangeEventHandler AnalysisRowDeleting;
-            
-            private AnalysisRowChangeEventHandler AnalysisRowDeleted;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AnalysisDataTable() {
                 this.TableName = "Analysis";

@@ -17,9 +17,6 @@ namespace TDRStudio.DataAccessLayer {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Serializable()]
         public partial class AnalysisDataTable : global::System.Data.TypedTableBase<AnalysisRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

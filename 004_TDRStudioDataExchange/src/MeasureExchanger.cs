@@ -5,7 +5,7 @@ using System.Text;
 using System.Linq;
 
 using TDRStudio.BLL;
-using TDRStudio.DataAccessLayer.TDRDB;
+using static TDRStudio.DataAccessLayer.TDRDB;
 using TDRStudio.Analysis;
 using TDRDevices.Probes;
 using TDRDevices.Cables;
@@ -206,7 +206,7 @@ namespace TDRStudio.DataExchange
                 Cable cable = cablesBLL.GetCableDeviceById(projectBranch.CableId);
 
                 ProjectTDRSettingsBLL projectTDRSettingsBLL = new ProjectTDRSettingsBLL();
-                ProjectTDRSettingRow projectTDRSetting = projectTDRSettingsBLL.GetProjectTDRSettingByProjectId(projectBranch.ProjectId)[0];
+                ProjectTDRSettingsRow projectTDRSetting = projectTDRSettingsBLL.GetProjectTDRSettingByProjectId(projectBranch.ProjectId)[0];
 
                 if (measures.Count > 0)
                 {
@@ -236,7 +236,7 @@ namespace TDRStudio.DataExchange
                         "Effective Length cm" + separator + probe.EffectiveLengthInMeters * 100 + separator +
                         "Wire spaccing mm" + separator + probe.WireSpacingInMeters * 1000 + separator +
                         "Wire diameter mm" + separator + probe.WireDiameterInMeters * 1000 + separator +
-                        "Constant Cell" + separator + probe.Impedance + separator +
+                        "Constant Cell" + separator + probe.ConstantCell + separator +
                         "OpenAir" + separator + probe.OpenedInfiniteValue + separator +
                         "Shortcircuited" + separator + probe.ShortcircuitedInfiniteValue);
 
@@ -356,7 +356,7 @@ namespace TDRStudio.DataExchange
                             for (int measureIndex = 0; measureIndex < ecWaves.Length; measureIndex++)
                             {
                                 buffer.Append(separator);
-                                if (itemIndex < ecWaves[measureIndex].Length)
+                                if (ecWaves[measureIndex] != null && itemIndex < ecWaves[measureIndex].Length)
                                 {
                                     buffer.Append(ecWaves[measureIndex][itemIndex]);
                                 }
