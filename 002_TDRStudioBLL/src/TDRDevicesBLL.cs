@@ -336,7 +336,7 @@ namespace TDRStudio.BLL
                 tdrRow.VerticalPositionDefalutValue = device.VerticalPosition;
                 tdrRow.MinCursorPositionDefalutValue = device.MinCursorPosition;
                 tdrRow.MaxCursorPositionDefalutValue = device.MaxCursorPosition;
-                tdrRow.DistanceBetweenSamplesDefaultValue = Convert.ToDouble(device.DistancePerDivision );
+                tdrRow.DistanceBetweenSamplesDefaultValue = device.DistancePerDivisionValue();
                 tdrRow.NumberOfWavePointsDefaultValue = device.NumberOfWavePoints;
                 tdrRow.DistanceUnitsId = (int)device.DistanceUnits ;
                 tdrRow.TimeUnitsId = (int)device.TimeUnits ;
