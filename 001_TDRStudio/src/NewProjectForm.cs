@@ -4,7 +4,7 @@ using System.IO.Ports;
 using TDRDevices.Helpers;
 using TDRCommunications;
 using TDRStudio.BLL;
-using TDRStudio.DataAccessLayer.TDRDB;
+using static TDRStudio.DataAccessLayer.TDRDB;
 using TDRDevices;
 using TDRStudio.Winforms.Controls.TDR;
 

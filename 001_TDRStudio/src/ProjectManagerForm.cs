@@ -102,13 +102,13 @@ namespace TDRStudio
         private void UpdateDataBaseIfRequired()
         {
             // v1.1
-            string updateScript = Application.ExecutablePath.Remove(Application.ExecutablePath.LastIndexOf("\\")) + "\\DBScripts\\UpdateTDRDB.sql";
+            string updateScript = Application.StartupPath + "\\DBScripts\\UpdateTDRDB.sql";
             //v 1.2
-            string updateScript12 = Application.ExecutablePath.Remove(Application.ExecutablePath.LastIndexOf("\\")) + "\\DBScripts\\AddVirtualTDRDevice.sql";
+            string updateScript12 = Application.StartupPath + "\\DBScripts\\AddVirtualTDRDevice.sql";
             //v 1.3
-            string updateScript13 = Application.ExecutablePath.Remove(Application.ExecutablePath.LastIndexOf("\\")) + "\\DBScripts\\AddTraseTDRDevice.sql";
+            string updateScript13 = Application.StartupPath + "\\DBScripts\\AddTraseTDRDevice.sql";
             // v 1.4
-            string updateScript14 = Application.ExecutablePath.Remove(Application.ExecutablePath.LastIndexOf("\\")) + "\\DBScripts\\UpdateTo14.sql";
+            string updateScript14 = Application.StartupPath + "\\DBScripts\\UpdateTo14.sql";
             string connectionString = TDRStudio.DataAccessLayer.Properties.Settings.Default.TDRDBConnectionString;
             bool update;
 
@@ -218,7 +218,7 @@ namespace TDRStudio
 
             if (!System.IO.File.Exists(dataBaseName))
             {
-                string sourcePath = Application.ExecutablePath.Remove(Application.ExecutablePath.LastIndexOf("\\")) + "\\TDRDB.mdf";
+                string sourcePath = Application.StartupPath + "\\TDRDB.mdf";
 
                 if (!System.IO.Directory.Exists(dataBasePath))
                 {
@@ -539,8 +539,8 @@ namespace TDRStudio
                     TDRStudio.BLL.FoldersBLL foldersBll = new TDRStudio.BLL.FoldersBLL();
 
                     foldersBll.UpdateFolder(folder.Id,
-                                     FolderNameTextBox.Text,
-                                     FolderDescriptionTextBox.Text,
+                                     insertNode.Text,
+                                     insertNode.ToolTipText,
                                      folder.ParentFolderId);
 
                     // Removal happens last, so the moved folder is never absent from the tree

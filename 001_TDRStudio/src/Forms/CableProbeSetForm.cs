@@ -816,7 +816,7 @@ namespace TDRStudio.Forms
         /// <summary>
         /// Reloads the probes of the selected type on every type change. Unlike the cable list, the
         /// last row of the old list, where addNewProbeToProbeDataTable put the new probe, is
-        /// imported into the fresh table so the unsaved probe survives the reload.
+        /// imported into the fresh table so the unsaved probe survives the reload when it is of the selected type.
         /// </summary>
         private void populateProbeComboBox()
         {
@@ -825,7 +825,7 @@ namespace TDRStudio.Forms
 
             TDRDB.PROBEDataTable probes = probesBll.GetProbesByProbeTypeId(Convert.ToInt32(probeTypeComboBox.SelectedValue));
             int savedProbeIdx = probeComboBox.SelectedIndex;
-            if (probeComboBox.Items.Count <= 0)  //This is the first prob saved in a database
+            if (probeComboBox.Items.Count <= 0 || ((TDRDB.PROBERow)((DataRowView)probeComboBox.Items[probeComboBox.Items.Count - 1]).Row).ProbeTypeId != Convert.ToInt32(probeTypeComboBox.SelectedValue))
             {
                 addNewProbeToProbeDataTable(probes);
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using TDRStudio.BLL;
-using TDRStudio.DataAccessLayer.TDRDB;
+using static TDRStudio.DataAccessLayer.TDRDB;
 using TDRStudio.Winforms.Controls.TDR;
 using TDRDevices;
 using TDRCommunications;

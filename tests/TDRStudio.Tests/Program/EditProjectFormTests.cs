@@ -1,0 +1,43 @@
+using System.Windows.Forms;
+using TDRStudio.BLL;
+using TDRStudio.Forms;
+using TDRStudio.Winforms.Controls.TDR;
+using Xunit;
+
+namespace TDRStudio.Tests.Program
+{
+    public class EditProjectFormTests
+    {
+        [Fact]
+        public void SaveStoresTheChangedNameAndTDRSetting()
+        {
+            using (new TestDatabase())
+            {
+                int projectId;
+                using (NewProjectForm newProjectForm = NewProjectFormTests.Fill(1, "Before", 1))
+                {
+                    FormDriver.Click(newProjectForm, "CreateProjectButton_Click");
+                    projectId = newProjectForm.NewProjectId;
+                }
+
+                using (EditProjectForm form = new EditProjectForm())
+                {
+                    form.ProjectId = projectId;
+                    form.Show();
+                    TextBox name = FormDriver.Field<TextBox>(form, "nameTextBox");
+                    Assert.Equal("Before", name.Text);
+                    TekTronix1502CConfigurator configurator = FormDriver.Field<TekTronix1502CConfigurator>(form, "tektronix1502CConfig");
+
+                    name.Text = "After";
+                    configurator.Controls.Find("Velocity of propagation", true)[0].Text = "0.5";
+                    FormDriver.Click(form, "SaveProjectButton_Click");
+
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+
+                Assert.Equal("After", new ProjectsBLL().GetProjectById(projectId)[0].Name);
+                Assert.Equal(0.5, new ProjectTDRSettingsBLL().GetProjectTDRSettingByProjectId(projectId)[0].VelocityOfPropagation, 6);
+            }
+        }
+    }
+}
