@@ -521,16 +521,17 @@ namespace TDRStudio
                 if (e.Data.GetDataPresent(typeof(TreeNode)))
                 {
                     // sourceNode was stored in ItemDrag. The clone, with its child nodes, is
-                    // inserted under the target, and the original is removed afterwards.
+                    // inserted under the target, and the original is removed afterwards. The
+                    // sibling index is kept within the target's children.
                     TreeNode insertNode = (TreeNode)sourceNode.Clone();
 
                     if (sourceNode.Index > node.Index)
                     {
-                        node.Nodes.Insert(node.Index, insertNode);
+                        node.Nodes.Insert(Math.Min(node.Index, node.Nodes.Count), insertNode);
                     }
                     else
                     {
-                        node.Nodes.Insert(node.Index + 1, insertNode);
+                        node.Nodes.Insert(Math.Min(node.Index + 1, node.Nodes.Count), insertNode);
                     }
 
                     TDRStudio.DataAccessLayer.TDRDB.FolderRow folder = (TDRStudio.DataAccessLayer.TDRDB.FolderRow)insertNode.Tag;

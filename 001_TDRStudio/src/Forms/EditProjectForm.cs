@@ -360,9 +360,6 @@ namespace TDRStudio.Forms
             TDRDataTable dtTdr = tdrBll.GetTDRById(Convert.ToInt32(listItem.SubItems["Id"].Text));
             TDRRow tdrRow = dtTdr[0];
             virtualTDRConfig.TDR.Id = tdrRow.Id;
-            // The cursor position comes from the device's default value, not from the project row,
-            // so a cursor saved for the virtual device is not read back here.
-            virtualTDRConfig.TDR.CursorPosition = Convert.ToSingle(tdrRow.CursorPositionDefaultValue);
             virtualTDRConfig.TDR.Name = tdrRow.Name;
             if (!tdrRow.IsSerialNumberNull())
             {
@@ -373,6 +370,7 @@ namespace TDRStudio.Forms
             ProjectTDRSettingsDataTable dtTdrSettings = projectTdrSettingsBll.GetProjectTDRSettingByProjectId(ProjectId);
             ProjectTDRSettingsRow projectTDRSettingsRow = dtTdrSettings[0];
             //Set values of the control
+            virtualTDRConfig.TDR.CursorPosition = Convert.ToSingle(projectTDRSettingsRow.CursorPosition);
             virtualTDRConfig.TDR.VelocityOfPropagation = Convert.ToSingle(projectTDRSettingsRow.VelocityOfPropagation);
             virtualTDRConfig.TDR.NumberOfWavePoints = (int)projectTDRSettingsRow.NumberOfWavePoints;
             virtualTDRConfig.TDR.WindowLength = projectTDRSettingsRow.DistanceBetweenSamples;

@@ -39,5 +39,34 @@ namespace TDRStudio.Tests.Program
                 Assert.Equal(0.5, new ProjectTDRSettingsBLL().GetProjectTDRSettingByProjectId(projectId)[0].VelocityOfPropagation, 6);
             }
         }
+
+        [Fact]
+        public void VirtualTDRCursorIsReadBackFromTheProject()
+        {
+            using (new TestDatabase())
+            {
+                int projectId;
+                using (NewProjectForm newProjectForm = NewProjectFormTests.Fill(3, "Virtual", 1))
+                {
+                    FormDriver.Click(newProjectForm, "CreateProjectButton_Click");
+                    projectId = newProjectForm.NewProjectId;
+                }
+
+                using (EditProjectForm form = new EditProjectForm())
+                {
+                    form.ProjectId = projectId;
+                    form.Show();
+                    FormDriver.Field<VirtualTDRConfigurator>(form, "virtualTDRConfig").Controls.Find("Cursor position", true)[0].Text = "12.5";
+                    FormDriver.Click(form, "SaveProjectButton_Click");
+                }
+
+                using (EditProjectForm form = new EditProjectForm())
+                {
+                    form.ProjectId = projectId;
+                    form.Show();
+                    Assert.Equal(12.5f, FormDriver.Field<VirtualTDRConfigurator>(form, "virtualTDRConfig").TDR.CursorPosition);
+                }
+            }
+        }
     }
 }

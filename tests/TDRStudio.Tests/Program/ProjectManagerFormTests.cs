@@ -119,24 +119,25 @@ namespace TDRStudio.Tests.Program
                 TreeNode root = Tree(form).Nodes[0];
                 TreeNode nodeA = root.Nodes[0];
                 TreeNode nodeB = root.Nodes[1];
-                // The text boxes show the selected folder A, with an edit not applied.
-                Tree(form).SelectedNode = nodeA;
-                Text(form, "FolderNameTextBox").Text = "Not applied";
-                FormDriver.SetField(form, "sourceNode", nodeB);
-
-                Drop(form, new DataObject(nodeB), nodeA);
-
-                FolderRow moved = new FoldersBLL().GetFolderById(b)[0];
-                Assert.Equal(a, moved.ParentFolderId);
-                Assert.Equal("B", moved.Name);
-                Assert.Equal("B", Assert.Single(nodeA.Nodes.Cast<TreeNode>()).Text);
-
                 Tree(form).SelectedNode = root;
                 List(form).Items[0].Selected = true;
 
-                Drop(form, new DataObject(List(form).SelectedItems), nodeA);
+                Drop(form, new DataObject(List(form).SelectedItems), nodeB);
 
-                Assert.Equal(a, new ProjectsBLL().GetProjectById(project)[0].FolderId);
+                Assert.Equal(b, new ProjectsBLL().GetProjectById(project)[0].FolderId);
+
+                // The text boxes show the selected folder B, with an edit not applied; A is
+                // dropped onto its later sibling B, which has no child folders.
+                Tree(form).SelectedNode = nodeB;
+                Text(form, "FolderNameTextBox").Text = "Not applied";
+                FormDriver.SetField(form, "sourceNode", nodeA);
+
+                Drop(form, new DataObject(nodeA), nodeB);
+
+                FolderRow moved = new FoldersBLL().GetFolderById(a)[0];
+                Assert.Equal(b, moved.ParentFolderId);
+                Assert.Equal("A", moved.Name);
+                Assert.Equal("A", Assert.Single(nodeB.Nodes.Cast<TreeNode>()).Text);
             }
         }
 
