@@ -15,13 +15,7 @@ namespace TDRDevices
         /// </summary>
         public void CopyTo(CampbellTDR100 target)
         {
-            target.Name = Name;
-            target.SerialNumber = SerialNumber;
-            target.CursorPosition = CursorPosition;
-            target.VelocityOfPropagation = VelocityOfPropagation;
-            target.NumberOfWavePoints = NumberOfWavePoints;
-            target.DistanceUnits = DistanceUnits;
-            target.TimeUnits = TimeUnits;
+            CopySharedSettingsTo(target);
             target.WaveformAveraging = WaveformAveraging;
             target.WindowLength = WindowLength;
         }

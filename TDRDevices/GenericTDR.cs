@@ -21,5 +21,20 @@ namespace TDRDevices
         public DistanceUnit DistanceUnits { get; set; } = DistanceUnit.m;
         public TimeUnit TimeUnits { get; set; } = TimeUnit.ns;
         public double PulseSlopeConstant { get; set; }
+
+        /// <summary>
+        /// Copies the settings every model's configurator edits onto target; Id, Communications,
+        /// the cursor limits and PulseSlopeConstant stay as they are.
+        /// </summary>
+        protected void CopySharedSettingsTo(GenericTDR target)
+        {
+            target.Name = Name;
+            target.SerialNumber = SerialNumber;
+            target.CursorPosition = CursorPosition;
+            target.VelocityOfPropagation = VelocityOfPropagation;
+            target.NumberOfWavePoints = NumberOfWavePoints;
+            target.DistanceUnits = DistanceUnits;
+            target.TimeUnits = TimeUnits;
+        }
     }
 }

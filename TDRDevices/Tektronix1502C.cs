@@ -40,13 +40,7 @@ namespace TDRDevices
         /// </summary>
         public void CopyTo(Tektronix1502C target)
         {
-            target.Name = Name;
-            target.SerialNumber = SerialNumber;
-            target.CursorPosition = CursorPosition;
-            target.VelocityOfPropagation = VelocityOfPropagation;
-            target.NumberOfWavePoints = NumberOfWavePoints;
-            target.DistanceUnits = DistanceUnits;
-            target.TimeUnits = TimeUnits;
+            CopySharedSettingsTo(target);
             target.WaveRetrievalDelay = WaveRetrievalDelay;
             target.NoiseFilter = NoiseFilter;
             target.ZeroOffset = ZeroOffset;

@@ -14,13 +14,7 @@ namespace TDRDevices
         /// </summary>
         public void CopyTo(VirtualTDR target)
         {
-            target.Name = Name;
-            target.SerialNumber = SerialNumber;
-            target.CursorPosition = CursorPosition;
-            target.VelocityOfPropagation = VelocityOfPropagation;
-            target.NumberOfWavePoints = NumberOfWavePoints;
-            target.DistanceUnits = DistanceUnits;
-            target.TimeUnits = TimeUnits;
+            CopySharedSettingsTo(target);
             target.WindowLength = WindowLength;
         }
     }

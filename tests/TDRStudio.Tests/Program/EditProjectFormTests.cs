@@ -13,12 +13,7 @@ namespace TDRStudio.Tests.Program
         {
             using (new TestDatabase())
             {
-                int projectId;
-                using (NewProjectForm newProjectForm = NewProjectFormTests.Fill(1, "Before", 1))
-                {
-                    FormDriver.Click(newProjectForm, "CreateProjectButton_Click");
-                    projectId = newProjectForm.NewProjectId;
-                }
+                int projectId = NewProjectFormTests.CreateProject("Before", 1, 1);
 
                 using (EditProjectForm form = new EditProjectForm())
                 {
@@ -45,12 +40,7 @@ namespace TDRStudio.Tests.Program
         {
             using (new TestDatabase())
             {
-                int projectId;
-                using (NewProjectForm newProjectForm = NewProjectFormTests.Fill(3, "Virtual", 1))
-                {
-                    FormDriver.Click(newProjectForm, "CreateProjectButton_Click");
-                    projectId = newProjectForm.NewProjectId;
-                }
+                int projectId = NewProjectFormTests.CreateProject("Virtual", 1);
 
                 using (EditProjectForm form = new EditProjectForm())
                 {

@@ -8,17 +8,17 @@ using System.Windows.Forms;
 namespace TDRStudio.Tests.Program
 {
     /// <summary>
-    /// Calls a form's private methods and reads its private fields, as its own events would.
+    /// Calls a form's methods and reads its fields, private ones included, as its own events would.
     /// </summary>
     public static class FormDriver
     {
-        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
         public static object Call(object form, string method, params object[] args)
         {
             try
             {
-                return form.GetType().GetMethod(method, Private).Invoke(form, args);
+                return form.GetType().GetMethod(method, Members).Invoke(form, args);
             }
             catch (TargetInvocationException ex)
             {
@@ -34,12 +34,12 @@ namespace TDRStudio.Tests.Program
 
         public static T Field<T>(object form, string field)
         {
-            return (T)form.GetType().GetField(field, Private).GetValue(form);
+            return (T)form.GetType().GetField(field, Members).GetValue(form);
         }
 
         public static void SetField(object form, string field, object value)
         {
-            form.GetType().GetField(field, Private).SetValue(form, value);
+            form.GetType().GetField(field, Members).SetValue(form, value);
         }
     }
 

@@ -71,11 +71,11 @@ namespace TDRStudio.Tests.Program
         }
 
         /// <summary>
-        /// A project made as the program makes one, here with the virtual TDR.
+        /// A project made as the program makes one, with the virtual TDR unless another model is given.
         /// </summary>
-        internal static int CreateProject(string name, int folder)
+        internal static int CreateProject(string name, int folder, int model = 3)
         {
-            using (NewProjectForm form = Fill(3, name, folder))
+            using (NewProjectForm form = Fill(model, name, folder))
             {
                 FormDriver.Click(form, "CreateProjectButton_Click");
                 return form.NewProjectId;

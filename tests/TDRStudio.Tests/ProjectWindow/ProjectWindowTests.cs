@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using TDRDevices.Cables;
 using TDRDevices.Probes;
@@ -10,6 +9,7 @@ using TDRStudio.DataAccessLayer;
 using TDRStudio.DataExchange;
 using TDRStudio.Forms;
 using TDRStudio.Tests.BLL;
+using static TDRStudio.Tests.Program.FormDriver;
 using Xunit;
 
 namespace TDRStudio.Tests.ProjectWindow
@@ -20,18 +20,6 @@ namespace TDRStudio.Tests.ProjectWindow
     /// </summary>
     public class ProjectWindowTests
     {
-        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, Members).GetValue(form);
-        }
-
-        private static void Call(object form, string name, params object[] arguments)
-        {
-            form.GetType().GetMethod(name, Members).Invoke(form, arguments);
-        }
-
         private static void Click(Form form, string button)
         {
             Field<Button>(form, button).PerformClick();
@@ -174,10 +162,10 @@ namespace TDRStudio.Tests.ProjectWindow
                 using (SearchProbeForm probes = new SearchProbeForm())
                 {
                     cables.Show();
-                    Field<ListView>(cables, "cablesListView").Items[1].Selected = true;
+                    cables.Controls.OfType<ListView>().Single().Items[1].Selected = true;
                     ((Button)cables.AcceptButton).PerformClick();
                     probes.Show();
-                    Field<ListView>(probes, "probesListView").Items[0].Selected = true;
+                    probes.Controls.OfType<ListView>().Single().Items[0].Selected = true;
                     ((Button)probes.CancelButton).PerformClick();
 
                     Assert.Equal(DialogResult.OK, cables.DialogResult);
