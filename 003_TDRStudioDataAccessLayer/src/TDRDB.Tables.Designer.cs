@@ -556,6 +556,7 @@ namespace TDRStudio.DataAccessLayer {
                 this.columnLengthDefaultValue.AllowDBNull = false;
                 this.columnDistanceUnitsIdDefaultValue.AllowDBNull = false;
                 this.columnNameDefaultValue.AllowDBNull = false;
+                this.columnNameDefaultValue.DefaultValue = ((string)(""));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1369,12 +1370,19 @@ namespace TDRStudio.DataAccessLayer {
                 this.columnId.Unique = true;
                 this.columnName.AllowDBNull = false;
                 this.columnNameDefaultValue.AllowDBNull = false;
+                this.columnNameDefaultValue.DefaultValue = ((string)(""));
                 this.columnImpedanceDefaultValue.AllowDBNull = false;
+                this.columnImpedanceDefaultValue.DefaultValue = ((double)(0D));
                 this.columnRodSpacingDefaultValue.AllowDBNull = false;
+                this.columnRodSpacingDefaultValue.DefaultValue = ((double)(0D));
                 this.columnRodRadiusDefaultValue.AllowDBNull = false;
+                this.columnRodRadiusDefaultValue.DefaultValue = ((double)(0D));
                 this.columnConstantCellDefaultValue.AllowDBNull = false;
+                this.columnConstantCellDefaultValue.DefaultValue = ((double)(0D));
                 this.columnDistanceUnitsIdDefaultValue.AllowDBNull = false;
+                this.columnDistanceUnitsIdDefaultValue.DefaultValue = ((int)(1));
                 this.columnLengthDefaultValue.AllowDBNull = false;
+                this.columnLengthDefaultValue.DefaultValue = ((double)(0D));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -22,7 +22,7 @@ namespace TDRStudio.Maths
             double d1 = 0.13652, d2 = 0.0014825, d3 = 0.000241660;
             double E0 = (37088.6 - 82.168 * T) / (421.854 + T);
             double E1 = a1 + a2 * T + a3*Math.Pow(T,2);
-            double E2 = (45 + T)/(b1 + b2 * T + b3 * Math.Pow(T,0.2));
+            double E2 = (45 + T)/(b1 + b2 * T + b3 * Math.Pow(T,2));
             double E3 = c1 + c2 * T;
             double E4 = (45 + T)/(d1 + d2 * T + d3 * Math.Pow(T,2));
             double testFrecuenca = (f * 1e-9);

@@ -170,31 +170,33 @@ namespace TDRStudio.Maths.Interpolation
                     case InterpolationMode.Spline:
                         for (md = 1; md < N - 1; md++)
                         {
-                            // The Hermite parameter runs from 0 to 1 over the whole xi range, not
-                            // over the local segment, so the same basis weights are applied to the
-                            // local samples idx and idx+1.
-                            double h_00 = (xi[md] - xi[0]) / (xi[xi.Length - 1] - xi[0]);
+                            // The segment runs from the sample at or below the source position
+                            // cociente * md to the next one; the Hermite parameter is the position's
+                            // fraction across it.
+                            idxInf = Convert.ToInt32(Math.Floor(cociente * md));
+                            double h_00 = cociente * md - idxInf;
                             h_00_t = 2 * Math.Pow(h_00, 3) - 3 * Math.Pow(h_00, 2) + 1;
                             double h_10 = -2 * Math.Pow(h_00, 3) + 3 * Math.Pow(h_00, 2);
                             h_10_t = Math.Pow(h_00, 3) - 2 * Math.Pow(h_00, 2) + h_00;
                             h_11_t = Math.Pow(h_00, 3) - Math.Pow(h_00, 2);
-                            idxInf = Convert.ToInt32(cociente * md);
                             // The slopes are one-sided differences. They read idx-1 and idx+1, so
                             // idx must be from 1 to the second-last index.
                             m0_t = (yValues[referenceStart + idxInf] - yValues[referenceStart + idxInf - 1]) / (xValues[referenceStart + idxInf] - xValues[referenceStart + idxInf - 1]);
                             m1_t = (yValues[referenceStart + idxInf + 1] - yValues[referenceStart + idxInf]) / (xValues[referenceStart + idxInf + 1] - xValues[referenceStart + idxInf]);
-                            yi[md] = h_00_t * yValues[referenceStart + idxInf] + h_10 * yValues[referenceStart + idxInf + 1] + h_10_t * m0_t + h_11_t * m1_t;
+                            // The slopes are per unit of x: times the segment's width they fit the parameter.
+                            yi[md] = h_00_t * yValues[referenceStart + idxInf] + h_10 * yValues[referenceStart + idxInf + 1]
+                                   + (h_10_t * m0_t + h_11_t * m1_t) * (xValues[referenceStart + idxInf + 1] - xValues[referenceStart + idxInf]);
                         }
                         break;
                     case InterpolationMode.Piecewise:
                         for (md = 1; md < N - 1; md++)
                         {
-                            double h_00 = (xi[md] - xi[0]) / (xi[xi.Length - 1] - xi[0]);
+                            idxInf = Convert.ToInt32(Math.Floor(cociente * md));
+                            double h_00 = cociente * md - idxInf;
                             h_00_t = 2 * Math.Pow(h_00, 3) - 3 * Math.Pow(h_00, 2) + 1;
                             double h_10 = -2 * Math.Pow(h_00, 3) + 3 * Math.Pow(h_00, 2);
                             h_10_t = Math.Pow(h_00, 3) - 2 * Math.Pow(h_00, 2) + h_00;
                             h_11_t = Math.Pow(h_00, 3) - Math.Pow(h_00, 2);
-                            idxInf = Convert.ToInt32(cociente * md);
                             // Slopes are averages of the neighbor differences. Reading idx+2 needs
                             // two samples after idx.
                             m0_t = (yValues[referenceStart + idxInf + 1] - yValues[referenceStart + idxInf])
@@ -205,7 +207,9 @@ namespace TDRStudio.Maths.Interpolation
                                  / (2 * (xValues[referenceStart + idxInf + 2] - xValues[referenceStart + idxInf + 1]))
                                  + (yValues[referenceStart + idxInf + 1] - yValues[referenceStart + idxInf])
                                  / (2 * (xValues[referenceStart + idxInf + 1] - xValues[referenceStart + idxInf]));
-                            yi[md] = h_00_t * yValues[referenceStart + idxInf] + h_10 * yValues[referenceStart + idxInf + 1] + h_10_t * m0_t + h_11_t * m1_t;
+                            // The slopes are per unit of x: times the segment's width they fit the parameter.
+                            yi[md] = h_00_t * yValues[referenceStart + idxInf] + h_10 * yValues[referenceStart + idxInf + 1]
+                                   + (h_10_t * m0_t + h_11_t * m1_t) * (xValues[referenceStart + idxInf + 1] - xValues[referenceStart + idxInf]);
                         }
                         break;
                 }

@@ -71,6 +71,19 @@ namespace TDRStudio.Tests.BLL
         }
 
         [Fact]
+        public void AddProbeTypeAndAddCableTypeWithoutDefaultNamesInsertTheirRows()
+        {
+            using (new TestDatabase())
+            {
+                int? probeTypeId, cableTypeId;
+                Assert.True(new ProbeTypesBLL().AddProbeType("Five rods", null, out probeTypeId));
+                Assert.NotNull(probeTypeId);
+                Assert.True(new CableTypesBLL().AddCableType("RG213", null, out cableTypeId, null, 10, 1, 0.66, null, null, null, null, null));
+                Assert.NotNull(cableTypeId);
+            }
+        }
+
+        [Fact]
         public void DeleteCableAndDeleteProbeRemoveThem()
         {
             using (new TestDatabase())

@@ -22,6 +22,15 @@ namespace TDRStudio.Tests.Maths
             Assert.Equal(line, interpolation.InterpolateCuadratic(x, y, xi).Select(v => Math.Round(v, 9)));
             // None takes the nearest sample.
             Assert.Equal(new double[] { 1, 5, 13, 21 }, interpolation.InterpolateNone(x, y, new[] { 0, 2.4, 5.6, 10 }));
+
+            // The Hermite modes, whose slopes read a sample before the segment and Piecewise two after,
+            // on the line at x = 0..20 resampled onto 0, 2.5, ..., 20.
+            double[] x20 = Enumerable.Range(0, 21).Select(i => (double)i).ToArray();
+            double[] y20 = x20.Select(v => 2 * v + 1).ToArray();
+            double[] xi20 = Enumerable.Range(0, 9).Select(i => 2.5 * i).ToArray();
+            double[] line20 = xi20.Select(v => 2 * v + 1).ToArray();
+            Assert.Equal(line20, interpolation.InterpolateSpline(x20, y20, xi20).Select(v => Math.Round(v, 9)));
+            Assert.Equal(line20, interpolation.InterpolatePiecewise(x20, y20, xi20).Select(v => Math.Round(v, 9)));
         }
     }
 }
