@@ -421,16 +421,17 @@ namespace TDRStudio.Forms
         {
             // Populate probe page
             ProbeTypesBLL probeTypes = new ProbeTypesBLL();
-            // Keeps the user's probe type across rebinding, so revisiting the page does not reset
-            // it.
+            // Binds the probe types on the first visit only: rebinding would pass the type through
+            // the first entry, and populateProbeComboBox would then replace the chosen probe with
+            // a new one.
             int savedProbeTypeIndex = probeTypeComboBox.SelectedIndex;
-            probeTypeComboBox.DisplayMember = "Name";
-            probeTypeComboBox.ValueMember = "Id";
-            probeTypeComboBox.DataSource = probeTypes.GetProbeTypes();
             if (savedProbeTypeIndex < 0)
+            {
+                probeTypeComboBox.DisplayMember = "Name";
+                probeTypeComboBox.ValueMember = "Id";
+                probeTypeComboBox.DataSource = probeTypes.GetProbeTypes();
                 probeTypeComboBox.SelectedIndex = 0;
-            else
-                probeTypeComboBox.SelectedIndex = savedProbeTypeIndex;
+            }
             loadProbeConfiguratorControl();
          
         }
@@ -443,6 +444,17 @@ namespace TDRStudio.Forms
             // "0.5" matches one of them.
             if (BranchId <= 0 && DistDivComboBox.SelectedItem == null)
             {
+                // A model-1 project is offered the lists SetBranchId gives model 1, without the
+                // first two DistDiv values, so every value saved here can be edited again.
+                int tdrId = (int)new ProjectTDRSettingsBLL().GetProjectTDRSettingByProjectId(ProjectId)[0].TDRId;
+                if (DistDivComboBox.Items.Count == DistDiv.DistanceValues.Length && new TDRDevicesBLL().GetTDRById(tdrId)[0].TDRModelId == 1)
+                {
+                    for (int i = 0; i < 2; i++)
+                    {
+                        DistDivComboBox.Items.RemoveAt(0);
+                        CalculateCEDistDivComboBox.Items.RemoveAt(0);
+                    }
+                }
                 DistDivComboBox.SelectedItem = "0.5";
             }
             if (String.IsNullOrEmpty(NumOfPointsTextBox.Text))

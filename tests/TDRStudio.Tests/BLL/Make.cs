@@ -45,12 +45,12 @@ namespace TDRStudio.Tests.BLL
         }
 
         /// <summary>
-        /// A branch of the project with a new cable and trifilar probe, as CableProbeSetForm saves it: dist/div 25 m.
+        /// A branch of the project with a new cable and probe (trifilar unless another type is given), as CableProbeSetForm saves it: dist/div 25 m.
         /// </summary>
-        internal static int Branch(int projectId, string name, double? distanceBetweenSamplesForCE)
+        internal static int Branch(int projectId, string name, double? distanceBetweenSamplesForCE, int probeTypeId = 1)
         {
             int? id;
-            new ProjectBranchesBLL().AddProjectBranch(projectId, 0, Cable("Cable of " + name), Probe("Probe of " + name, 1), null, 1.5, 2.5,
+            new ProjectBranchesBLL().AddProjectBranch(projectId, 0, Cable("Cable of " + name), Probe("Probe of " + name, probeTypeId), null, 1.5, 2.5,
                 25d * 10 / 250, 3, name, distanceBetweenSamplesForCE, out id);
             return id.Value;
         }

@@ -9,6 +9,7 @@ using TDRStudio.DataAccessLayer;
 using TDRStudio.DataExchange;
 using TDRStudio.Forms;
 using TDRStudio.Tests.BLL;
+using TDRStudio.Tests.Program;
 using static TDRStudio.Tests.Program.FormDriver;
 using Xunit;
 
@@ -81,7 +82,9 @@ namespace TDRStudio.Tests.ProjectWindow
             using (new TestDatabase())
             {
                 int project = Make.Project(null);
-                int branch = Make.Branch(project, "North", null);
+                // Its stored coaxial probe is kept through the probe page.
+                int branch = Make.Branch(project, "North", null, 2);
+                int probe = new ProjectBranchesBLL().GetProjectBranchById(branch)[0].ProbeId;
                 using (CableProbeSetForm wizard = new CableProbeSetForm { ProjectId = project })
                 {
                     wizard.SetBranchId(branch);
@@ -93,9 +96,35 @@ namespace TDRStudio.Tests.ProjectWindow
                     Click(wizard, "FinishButton");
 
                     TDRDB.ProjectBranchRow row = new ProjectBranchesBLL().GetProjectTree(project).Single();
-                    Assert.Equal(new object[] { branch, "North edited", 10d * 10 / 250, 1.5, 3 },
-                        new object[] { row.Id, row.Name, row.DistanceBetweenSamples, row.CursorPosition, row.NumberOfWavePoints });
+                    Assert.Equal(new object[] { branch, "North edited", 10d * 10 / 250, 1.5, 3, probe },
+                        new object[] { row.Id, row.Name, row.DistanceBetweenSamples, row.CursorPosition, row.NumberOfWavePoints, row.ProbeId });
                     Assert.Single(new CablesBLL().GetCables());
+                    Assert.Single(new ProbesBLL().GetProbes());
+                }
+            }
+        }
+
+        [Fact]
+        public void TektronixBranchSavedAtTheSmallestOfferedDistDivOpensAgainWithIt()
+        {
+            using (new TestDatabase())
+            {
+                int project = NewProjectFormTests.CreateProject("Tektronix", 1, 1);
+                using (CableProbeSetForm wizard = new CableProbeSetForm { ProjectId = project })
+                {
+                    wizard.Show();
+                    for (int i = 0; i < 2; i++) Click(wizard, "NextButton");
+                    ComboBox distDiv = Field<ComboBox>(wizard, "DistDivComboBox");
+                    distDiv.SelectedIndex = 0;
+                    double smallest = Convert.ToDouble(distDiv.SelectedItem);
+                    Click(wizard, "NextButton");
+                    Click(wizard, "FinishButton");
+
+                    using (CableProbeSetForm edit = new CableProbeSetForm { ProjectId = project })
+                    {
+                        edit.SetBranchId(wizard.BranchId);
+                        Assert.Equal(smallest, Field<ComboBox>(edit, "DistDivComboBox").SelectedItem);
+                    }
                 }
             }
         }
