@@ -62,6 +62,11 @@ namespace TDRStudio.Forms
             this.Hide();
         }
 
+        private void nameTextBox_TextChanged(object sender, EventArgs e)
+        {
+            RefreshSaveProjectButton();
+        }
+
         private void TDRDevicesListView_SelectedIndexChanged(object sender, EventArgs e)
         {
             RefreshTDRSettingsPanel();
@@ -296,6 +301,8 @@ namespace TDRStudio.Forms
             ProjectTDRSettingsRow projectTDRSettingsRow = dtTdrSettings[0];
             //Since values of the control vary from stored in the database, we do some calculations here
             tektronix1502CConfig.TDR.CursorPosition = Convert.ToSingle(projectTDRSettingsRow.CursorPosition);
+            tektronix1502CConfig.TDR.MinCursorPosition = projectTDRSettingsRow.MinCursorPosition;
+            tektronix1502CConfig.TDR.MaxCursorPosition = projectTDRSettingsRow.MaxCursorPosition;
             // The row stores the distance value while the configurator holds an index. The save
             // turns the index back into a value with DistancePerDivisionValue().
             tektronix1502CConfig.TDR.DistancePerDivision = tektronix1502CConfig.TDR.GetDistancePerDivisionIndex(projectTDRSettingsRow.DistanceBetweenSamples);
@@ -338,6 +345,8 @@ namespace TDRStudio.Forms
             ProjectTDRSettingsRow projectTDRSettingsRow = dtTdrSettings[0];
             //Set values of the control
             campbellTDR100Config.TDR.CursorPosition = Convert.ToSingle(projectTDRSettingsRow.CursorPosition);
+            campbellTDR100Config.TDR.MinCursorPosition = projectTDRSettingsRow.MinCursorPosition;
+            campbellTDR100Config.TDR.MaxCursorPosition = projectTDRSettingsRow.MaxCursorPosition;
             campbellTDR100Config.TDR.VelocityOfPropagation = Convert.ToSingle(projectTDRSettingsRow.VelocityOfPropagation);
             // Campbell's averaging count is kept in the NoiseFilter column, and
             // saveControlsToProject writes it back to the same position.
@@ -371,6 +380,8 @@ namespace TDRStudio.Forms
             ProjectTDRSettingsRow projectTDRSettingsRow = dtTdrSettings[0];
             //Set values of the control
             virtualTDRConfig.TDR.CursorPosition = Convert.ToSingle(projectTDRSettingsRow.CursorPosition);
+            virtualTDRConfig.TDR.MinCursorPosition = projectTDRSettingsRow.MinCursorPosition;
+            virtualTDRConfig.TDR.MaxCursorPosition = projectTDRSettingsRow.MaxCursorPosition;
             virtualTDRConfig.TDR.VelocityOfPropagation = Convert.ToSingle(projectTDRSettingsRow.VelocityOfPropagation);
             virtualTDRConfig.TDR.NumberOfWavePoints = (int)projectTDRSettingsRow.NumberOfWavePoints;
             virtualTDRConfig.TDR.WindowLength = projectTDRSettingsRow.DistanceBetweenSamples;

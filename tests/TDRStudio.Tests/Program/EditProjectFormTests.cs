@@ -3,6 +3,7 @@ using TDRStudio.BLL;
 using TDRStudio.Forms;
 using TDRStudio.Winforms.Controls.TDR;
 using Xunit;
+using static TDRStudio.DataAccessLayer.TDRDB;
 
 namespace TDRStudio.Tests.Program
 {
@@ -14,6 +15,7 @@ namespace TDRStudio.Tests.Program
             using (new TestDatabase())
             {
                 int projectId = NewProjectFormTests.CreateProject("Before", 1, 1);
+                ProjectTDRSettingsRow before = new ProjectTDRSettingsBLL().GetProjectTDRSettingByProjectId(projectId)[0];
 
                 using (EditProjectForm form = new EditProjectForm())
                 {
@@ -23,6 +25,8 @@ namespace TDRStudio.Tests.Program
                     Assert.Equal("Before", name.Text);
                     TekTronix1502CConfigurator configurator = FormDriver.Field<TekTronix1502CConfigurator>(form, "tektronix1502CConfig");
 
+                    name.Text = "";
+                    Assert.False(FormDriver.Field<Button>(form, "SaveProjectButton").Enabled);
                     name.Text = "After";
                     configurator.Controls.Find("Velocity of propagation", true)[0].Text = "0.5";
                     FormDriver.Click(form, "SaveProjectButton_Click");
@@ -31,7 +35,10 @@ namespace TDRStudio.Tests.Program
                 }
 
                 Assert.Equal("After", new ProjectsBLL().GetProjectById(projectId)[0].Name);
-                Assert.Equal(0.5, new ProjectTDRSettingsBLL().GetProjectTDRSettingByProjectId(projectId)[0].VelocityOfPropagation, 6);
+                ProjectTDRSettingsRow after = new ProjectTDRSettingsBLL().GetProjectTDRSettingByProjectId(projectId)[0];
+                Assert.Equal(0.5, after.VelocityOfPropagation, 6);
+                // The cursor limits, which the save writes back from the configurator, are kept.
+                Assert.Equal(new[] { before.MinCursorPosition, before.MaxCursorPosition }, new[] { after.MinCursorPosition, after.MaxCursorPosition });
             }
         }
 
@@ -54,7 +61,8 @@ namespace TDRStudio.Tests.Program
                 {
                     form.ProjectId = projectId;
                     form.Show();
-                    Assert.Equal(12.5f, FormDriver.Field<VirtualTDRConfigurator>(form, "virtualTDRConfig").TDR.CursorPosition);
+                    VirtualTDRConfigurator configurator = FormDriver.Field<VirtualTDRConfigurator>(form, "virtualTDRConfig");
+                    Assert.Equal(new object[] { 12.5f, 0d, 100d }, new object[] { configurator.TDR.CursorPosition, configurator.TDR.MinCursorPosition, configurator.TDR.MaxCursorPosition });
                 }
             }
         }
