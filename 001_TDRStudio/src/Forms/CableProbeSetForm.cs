@@ -424,8 +424,7 @@ namespace TDRStudio.Forms
             // Binds the probe types on the first visit only: rebinding would pass the type through
             // the first entry, and populateProbeComboBox would then replace the chosen probe with
             // a new one.
-            int savedProbeTypeIndex = probeTypeComboBox.SelectedIndex;
-            if (savedProbeTypeIndex < 0)
+            if (probeTypeComboBox.SelectedIndex < 0)
             {
                 probeTypeComboBox.DisplayMember = "Name";
                 probeTypeComboBox.ValueMember = "Id";
