@@ -432,6 +432,11 @@ namespace TDRStudio.Forms
                 probeTypeComboBox.SelectedIndex = 0;
             }
             loadProbeConfiguratorControl();
+            // A list emptied by a probe delete is rebuilt for the selected type, as the cable list is.
+            if (probeComboBox.Items.Count <= 0 && probeTypeComboBox.SelectedValue != null)
+            {
+                populateProbeComboBox();
+            }
          
         }
 

@@ -17,7 +17,7 @@ namespace TDRStudio.Tests.ProjectWindow
 {
     /// <summary>
     /// The project window, the cable and probe wizard and the search forms, shown modeless and driven
-    /// through their own controls and handlers (no modal dialog or message box is opened).
+    /// through their own controls and handlers (no modal dialog is opened; a message box is answered by MessageBoxAnswer).
     /// </summary>
     public class ProjectWindowTests
     {
@@ -100,6 +100,33 @@ namespace TDRStudio.Tests.ProjectWindow
                         new object[] { row.Id, row.Name, row.DistanceBetweenSamples, row.CursorPosition, row.NumberOfWavePoints, row.ProbeId });
                     Assert.Single(new CablesBLL().GetCables());
                     Assert.Single(new ProbesBLL().GetProbes());
+                }
+            }
+        }
+
+        [Fact]
+        public void DeletingAStoredProbeRebuildsTheProbeListWithThePlaceholderSelected()
+        {
+            using (new TestDatabase())
+            {
+                int project = Make.Project(null);
+                Make.Probe("P-15", 1);
+                int deleted = Make.Probe("P-TMP", 1);
+                using (CableProbeSetForm wizard = new CableProbeSetForm { ProjectId = project })
+                {
+                    wizard.Show();
+                    Click(wizard, "NextButton");
+                    ComboBox probes = Field<ComboBox>(wizard, "probeComboBox");
+                    probes.SelectedValue = deleted;
+                    Click(wizard, "EditSaveProbeButton");
+                    using (new MessageBoxAnswer(DialogResult.Yes))
+                    {
+                        Click(wizard, "DeleteProbeButton");
+                    }
+
+                    Assert.Equal(new[] { "P-15", "New trifilar probe" }, probes.Items.Cast<System.Data.DataRowView>().Select(r => r["Name"]));
+                    Assert.Equal(-1, probes.SelectedValue);
+                    Assert.Empty(new ProbesBLL().GetProbeById(deleted));
                 }
             }
         }
