@@ -31,10 +31,12 @@ namespace TDRStudio.DataExchange
                 byte[] data = new byte[measuresFile.Length];
                 UTF8Encoding UTF8Encoding = new UTF8Encoding();
 
-                while (measuresFile.Read(data, 0, data.Length) > 0)
+                int total = 0, read;
+                while ((read = measuresFile.Read(data, total, data.Length - total)) > 0)
                 {
-                    measures.Append(UTF8Encoding.GetString(data));
+                    total += read;
                 }
+                measures.Append(UTF8Encoding.GetString(data, 0, total));
 
                 // GetString keeps a leading byte-order mark as the character U+FEFF. It is removed
                 // here so it does not end up in the first field.
@@ -502,10 +504,12 @@ namespace TDRStudio.DataExchange
 
                     // The whole file is built in memory and written in one go. An existing file is
                     // overwritten.
-                    StreamWriter streamWriter = new StreamWriter(measuresFileName);
-                    streamWriter.Write(buffer.ToString());
-                    streamWriter.Flush();
-                    streamWriter.Close();
+                    using (StreamWriter streamWriter = new StreamWriter(measuresFileName))
+                    {
+                        streamWriter.Write(buffer.ToString());
+                        streamWriter.Flush();
+                        streamWriter.Close();
+                    }
 
                     counter = measures.Count;
                 }

@@ -19,8 +19,17 @@ namespace TDRStudio.Tests.BLL
             return string.Join(";", fields);
         }
 
-        [Fact]
-        public void ImportMeasuresStoresOneMeasurePerWaveWithItsPoints()
+        /// <summary>A stream whose Read hands back at most seven bytes a call, as a stream may.</summary>
+        private class TrickleStream : MemoryStream
+        {
+            public TrickleStream(byte[] data) : base(data) { }
+            public override int Read(byte[] buffer, int offset, int count) { return base.Read(buffer, offset, Math.Min(count, 7)); }
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ImportMeasuresStoresOneMeasurePerWaveWithItsPoints(bool trickle)
         {
             using (TestDatabase db = new TestDatabase())
             {
@@ -39,7 +48,7 @@ namespace TDRStudio.Tests.BLL
                 string file = Path.Combine(db.Folder, "measures.csv");
                 File.WriteAllText(file, string.Join("\n", rows) + "\n");
 
-                Assert.Equal(2, new MeasureExchanger().ImportMeasures(File.OpenRead(file), branch, 1.25));
+                Assert.Equal(2, new MeasureExchanger().ImportMeasures(trickle ? new TrickleStream(File.ReadAllBytes(file)) : (Stream)File.OpenRead(file), branch, 1.25));
 
                 MeasuresBLL measures = new MeasuresBLL();
                 TDRDB.MeasureRow[] stored = measures.GetMeasuresByProjectBranchId(branch).OrderBy(m => m.Id).ToArray();
