@@ -520,6 +520,10 @@ namespace TDRStudio
             {
                 if (e.Data.GetDataPresent(typeof(TreeNode)))
                 {
+                    // A folder dropped onto itself or one of its own subfolders stays where it is.
+                    TreeNode ancestor = node;
+                    while (ancestor != null && ancestor != sourceNode) ancestor = ancestor.Parent;
+                    if (ancestor != null) return;
                     // sourceNode was stored in ItemDrag. The clone, with its child nodes, is
                     // inserted under the target, and the original is removed afterwards. The
                     // sibling index is kept within the target's children.
@@ -861,15 +865,12 @@ namespace TDRStudio
 
                 }
 
-                // The list is refreshed only when every selected project was deleted.
+                // The list is refreshed also when a project was left, so it no longer shows those deleted before it.
                 if (!allDeleted)
                 {
                     MessageBox.Show("Unable to delete one or more projects. Check selected projects are not opened.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
-                else
-                {
-                    RefreshFolderAndProjects();
-                }
+                RefreshFolderAndProjects();
             }
         }
 

@@ -704,6 +704,7 @@ namespace TDRStudio.Forms
                     CableComboBox.SelectedValue = cable.Id;
                 }
             }
+            search.Dispose();
         }
 
         private void CableComboBox_SelectedValueChanged(object sender, EventArgs e)
@@ -827,6 +828,7 @@ namespace TDRStudio.Forms
                     this.probeComboBox.SelectedValue = probe.Id;
                 }
             }
+            search.Dispose();
         }
 
         /// <summary>
@@ -997,6 +999,17 @@ namespace TDRStudio.Forms
              * - data in branch
              */
 
+            double cursorPosition, firstPeak;
+            int numberOfWavePoints;
+            // Nothing is saved unless the cursor position, first peak and point count are numbers.
+            if (!double.TryParse(cursorPositionTextBox.Text, out cursorPosition) || !double.TryParse(firstPeakTextBox.Text, out firstPeak)
+                || !int.TryParse(NumOfPointsTextBox.Text, out numberOfWavePoints))
+            {
+                MessageBox.Show("Cursor position, first peak and number of points must be numbers.", "Warning",
+                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
             selectedCable = rg58CableConfig.Cable;
             selectedProbe = probeConfigurator.Probe;
 
@@ -1066,9 +1079,9 @@ namespace TDRStudio.Forms
 
                 int? newBraunchId;
                 if (projectBranchBLL.AddProjectBranch(this.ProjectId, 0, selectedCable.Id,
-                    selectedProbe.Id, null, Convert.ToDouble(cursorPositionTextBox.Text),
-                    Convert.ToDouble(firstPeakTextBox.Text), distancebetweensamplestmp,
-                    Convert.ToInt32(NumOfPointsTextBox.Text), NameTextBox.Text, secondWaveDistanceBetweenSamplesTmp, 
+                    selectedProbe.Id, null, cursorPosition,
+                    firstPeak, distancebetweensamplestmp,
+                    numberOfWavePoints, NameTextBox.Text, secondWaveDistanceBetweenSamplesTmp, 
                     out newBraunchId))
                 {
                     BranchId = newBraunchId.Value;
@@ -1092,10 +1105,10 @@ namespace TDRStudio.Forms
                 double distancebetweensamplestmp = Convert.ToDouble(DistDivComboBox.SelectedItem) * 10 / 250;
 
                 if (!projectBranchBLL.UpdateProjectBranch(BranchId, ProjectId,
-                    selectedCable.Id, selectedProbe.Id, null, Convert.ToDouble(cursorPositionTextBox.Text),
-                    Convert.ToDouble(firstPeakTextBox.Text),
+                    selectedCable.Id, selectedProbe.Id, null, cursorPosition,
+                    firstPeak,
                     distancebetweensamplestmp,
-                    Convert.ToInt32(NumOfPointsTextBox.Text),
+                    numberOfWavePoints,
                     NameTextBox.Text, secondWavedistancebetweensamplestmp))
                 {
                     MessageBox.Show("Error updating project branch.",

@@ -55,10 +55,10 @@ namespace TDRStudio.Forms
 
         private void SaveProjectButton_Click(object sender, EventArgs e)
         {
-            saveControlsToProject();
+            // An aborted transaction, reported by saveControlsToProject, or any other exception
+            // leaves before DialogResult is set, so the dialog stays open.
+            if (!saveControlsToProject()) return;
             DialogResult = DialogResult.OK;
-            // An exception other than TransactionAbortedException leaves saveControlsToProject
-            // before DialogResult is set, so the dialog stays open.
             this.Hide();
         }
 
@@ -418,9 +418,9 @@ namespace TDRStudio.Forms
 
         /// <summary>
         /// Writes the project fields, TDR settings and serial settings in one TransactionScope, so
-        /// either all of them are saved or none are.
+        /// either all of them are saved or none are. Returns false when the transaction aborted.
         /// </summary>
-        private void saveControlsToProject()
+        private bool saveControlsToProject()
         {
             try
             {
@@ -564,10 +564,12 @@ namespace TDRStudio.Forms
                     transaction.Complete();
                 }
                 #endregion
+                return true;
             }
             catch (TransactionAbortedException tex)
             {
                 MessageBox.Show(tex.Message, "Error saving project changes.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
         }
         #endregion

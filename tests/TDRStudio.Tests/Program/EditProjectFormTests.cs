@@ -1,3 +1,4 @@
+using System.Transactions;
 using System.Windows.Forms;
 using TDRStudio.BLL;
 using TDRStudio.Forms;
@@ -39,6 +40,35 @@ namespace TDRStudio.Tests.Program
                 Assert.Equal(0.5, after.VelocityOfPropagation, 6);
                 // The cursor limits, which the save writes back from the configurator, are kept.
                 Assert.Equal(new[] { before.MinCursorPosition, before.MaxCursorPosition }, new[] { after.MinCursorPosition, after.MaxCursorPosition });
+            }
+        }
+
+        [Fact]
+        public void AnAbortedSaveIsReportedAndKeepsTheDialogOpen()
+        {
+            using (new TestDatabase())
+            {
+                int projectId = NewProjectFormTests.CreateProject("Before", 1, 1);
+
+                using (EditProjectForm form = new EditProjectForm())
+                using (MessageBoxAnswer boxes = new MessageBoxAnswer(DialogResult.OK))
+                {
+                    form.ProjectId = projectId;
+                    form.Show();
+                    FormDriver.Field<TextBox>(form, "nameTextBox").Text = "After";
+                    // The save joins a transaction that has already aborted.
+                    using (new TransactionScope())
+                    {
+                        Transaction.Current.Rollback();
+                        FormDriver.Click(form, "SaveProjectButton_Click");
+                    }
+
+                    Assert.Single(boxes.Texts);
+                    Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                    Assert.True(form.Visible);
+                }
+
+                Assert.Equal("Before", new ProjectsBLL().GetProjectById(projectId)[0].Name);
             }
         }
 

@@ -114,6 +114,7 @@ namespace TDRStudio.Tests.Program
             {
                 int a = AddFolder("A", 1);
                 int b = AddFolder("B", 1);
+                AddFolder("C", a);
                 int project = NewProjectFormTests.CreateProject("P", 1);
                 LoadFolderTree(form);
                 TreeNode root = Tree(form).Nodes[0];
@@ -125,6 +126,15 @@ namespace TDRStudio.Tests.Program
                 Drop(form, new DataObject(List(form).SelectedItems), nodeB);
 
                 Assert.Equal(b, new ProjectsBLL().GetProjectById(project)[0].FolderId);
+
+                // A dropped onto its own subfolder C stays where it is.
+                nodeA.Expand();
+                FormDriver.SetField(form, "sourceNode", nodeA);
+                Drop(form, new DataObject(nodeA), nodeA.Nodes[0]);
+
+                Assert.Equal(1, new FoldersBLL().GetFolderById(a)[0].ParentFolderId);
+                Assert.Equal(new[] { "A", "B" }, root.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                nodeA.Collapse();
 
                 // The text boxes show the selected folder B, with an edit not applied; A is
                 // dropped onto its later sibling B, which has no child folders.

@@ -64,6 +64,16 @@ namespace TDRStudio.Tests.ProjectWindow
                     // A type change must not keep the other type's new probe.
                     Field<ComboBox>(wizard, "probeTypeComboBox").SelectedValue = 2;
                     for (int i = 0; i < 2; i++) Click(wizard, "NextButton");
+                    // A point count that is not a number is reported and nothing is stored.
+                    Field<TextBox>(wizard, "NumOfPointsTextBox").Text = "many";
+                    using (MessageBoxAnswer boxes = new MessageBoxAnswer(DialogResult.OK))
+                    {
+                        Click(wizard, "FinishButton");
+                        Assert.Single(boxes.Texts);
+                    }
+                    Assert.NotEqual(DialogResult.OK, wizard.DialogResult);
+                    Assert.Empty(new CablesBLL().GetCables());
+                    Field<TextBox>(wizard, "NumOfPointsTextBox").Text = "251";
                     Click(wizard, "FinishButton");
 
                     Assert.Equal(DialogResult.OK, wizard.DialogResult);
