@@ -150,11 +150,16 @@ namespace TDRStudio.BLL
             if (description != null)
                 folderRow.Description = description;
             // A null parent moves the folder back under folder Id 1, the same default used on
-            // insert.
+            // insert; folder 1 itself, the root, keeps its stored parent.
             if (parentFolderId != null)
                 folderRow.ParentFolderId = (Int32)parentFolderId;
-            else
+            else if (id != 1)
                 folderRow.ParentFolderId = 1;            
+            // A parent that is the folder itself or one of its descendants is refused: walking up
+            // from the new parent must not meet the folder.
+            for (TDRDB.FolderDataTable ancestors = Adapter.GetDataById(folderRow.ParentFolderId); ancestors.Count > 0; ancestors = Adapter.GetDataById(ancestors[0].ParentFolderId))
+                if (ancestors[0].Id == id)
+                    return false;
             int result = Adapter.Update(foldersTable);
 
             return (result == 1);

@@ -73,13 +73,14 @@ namespace TDRStudio.BLL
             var cablesBll = new CablesBLL();
             var probesBll = new ProbesBLL();
 
-            Cable = cablesBll.GetCableDeviceById(projectBranchRow.CableId);
-            Probe = probesBll.GetProbeDeviceById(projectBranchRow.ProbeId);
+            // A branch stored without a cable or probe gets none, and a null setting reads as 0.
+            Cable = projectBranchRow.IsCableIdNull() ? null : cablesBll.GetCableDeviceById(projectBranchRow.CableId);
+            Probe = projectBranchRow.IsProbeIdNull() ? null : probesBll.GetProbeDeviceById(projectBranchRow.ProbeId);
 
-            CursorPosition = projectBranchRow.CursorPosition;
-            FirstPeak = projectBranchRow.FirstPeak;
-            DistanceBetweenSamples = projectBranchRow.DistanceBetweenSamples;
-            NumberOfWavePoints = projectBranchRow.NumberOfWavePoints;
+            CursorPosition = projectBranchRow.IsCursorPositionNull() ? 0 : projectBranchRow.CursorPosition;
+            FirstPeak = projectBranchRow.IsFirstPeakNull() ? 0 : projectBranchRow.FirstPeak;
+            DistanceBetweenSamples = projectBranchRow.IsDistanceBetweenSamplesNull() ? 0 : projectBranchRow.DistanceBetweenSamples;
+            NumberOfWavePoints = projectBranchRow.IsNumberOfWavePointsNull() ? 0 : projectBranchRow.NumberOfWavePoints;
 
             Name = projectBranchRow.Name;
 

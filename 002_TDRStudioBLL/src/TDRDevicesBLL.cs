@@ -317,8 +317,8 @@ namespace TDRStudio.BLL
             TDRDB.TDRDataTable tdrTable = new TDRDB.TDRDataTable();
             TDRDB.TDRRow tdrRow = tdrTable.NewTDRRow();
 
-            // Only Tektronix1502C and CampbellTDR100 are mapped. Any other device type throws
-            // ApplicationException.
+            // Tektronix1502C, CampbellTDR100, VirtualTDR and TraseTDR are mapped. Any other device
+            // type throws ApplicationException.
             if (tdr is Tektronix1502C)
             {
                 Tektronix1502C device = (Tektronix1502C)tdr;
@@ -366,6 +366,30 @@ namespace TDRStudio.BLL
                 tdrRow.DistanceUnitsId = (int)device.DistanceUnits ;
                 tdrRow.TimeUnitsId = (int)device.TimeUnits ;
                 tdrRow.PulseSlopeConstant = device.PulseSlopeConstant;
+            }
+            else if (tdr is VirtualTDR || tdr is TraseTDR)
+            {
+                // These models keep their window length in the distance-between-samples column;
+                // the columns they have no setting for are written as 0.
+                tdrRow.Id = tdr.Id;
+                tdrRow.Name = tdr.Name;
+                tdrRow.SerialNumber = tdr.SerialNumber;
+                tdrRow.CursorPositionDefaultValue = Convert.ToDouble(tdr.CursorPosition) ;
+                tdrRow.WaveRetrievalDelayDefalutValue = 0;
+                tdrRow.VelocityOfPropagationDefalutValue = Convert.ToDouble(tdr.VelocityOfPropagation);
+                tdrRow.NoiseFilterDefalutValue = 0;
+                tdrRow.ZeroOffsetDefalutValue = 0;
+                tdrRow.VoDefalutValue = 0;
+                tdrRow.ViDefalutValue = 0;
+                tdrRow.VerticalScaleDefalutValue = 0;
+                tdrRow.VerticalPositionDefalutValue = 0;
+                tdrRow.MinCursorPositionDefalutValue = tdr.MinCursorPosition;
+                tdrRow.MaxCursorPositionDefalutValue = tdr.MaxCursorPosition;
+                tdrRow.DistanceBetweenSamplesDefaultValue = tdr is VirtualTDR ? ((VirtualTDR)tdr).WindowLength : ((TraseTDR)tdr).WindowLength;
+                tdrRow.NumberOfWavePointsDefaultValue = tdr.NumberOfWavePoints;
+                tdrRow.DistanceUnitsId = (int)tdr.DistanceUnits ;
+                tdrRow.TimeUnitsId = (int)tdr.TimeUnits ;
+                tdrRow.PulseSlopeConstant = tdr.PulseSlopeConstant;
             }
             else
             {

@@ -52,6 +52,23 @@ namespace TDRStudio.Tests.BLL
         }
 
         [Fact]
+        public void ABranchUpdatedWithoutCableProbeOrSettingsStillImports()
+        {
+            using (new TestDatabase())
+            {
+                int project = Make.Project(null);
+                ProjectBranchesBLL branches = new ProjectBranchesBLL();
+                int id = Make.Branch(project, "Bare", null);
+                Assert.True(branches.UpdateProjectBranch(id, project, null, null, null, null, null, null, null, "Bare", null));
+
+                ProjectBranch branch = new ProjectBranch();
+                branch.ImportValuesFromProjectBranchRow(branches.GetProjectBranchById(id)[0]);
+                Assert.Equal(new object[] { null, null, 0d, 0d, 0d, 0, "Bare" + System.Environment.NewLine },
+                    new object[] { branch.Cable, branch.Probe, branch.CursorPosition, branch.FirstPeak, branch.DistanceBetweenSamples, branch.NumberOfWavePoints, branch.DetailsForToolTips });
+            }
+        }
+
+        [Fact]
         public void DeleteProjectBranchRemovesTheBranchAndItsMeasures()
         {
             using (new TestDatabase())

@@ -60,5 +60,26 @@ namespace TDRStudio.Tests.BLL
                 Assert.Equal(new[] { otherProject }, projects.GetProjects().Select(p => p.Id));
             }
         }
+
+        [Fact]
+        public void UpdateFolderRefusesAParentThatIsTheFolderOrUnderItAndKeepsTheRootAtTheTop()
+        {
+            using (new TestDatabase())
+            {
+                FoldersBLL folders = new FoldersBLL();
+                int? top, sub;
+                folders.AddFolder("Top", null, out top, null);
+                folders.AddFolder("Sub", null, out sub, top);
+
+                Assert.False(folders.UpdateFolder(top.Value, "Top", null, top));
+                Assert.False(folders.UpdateFolder(top.Value, "Top", null, sub));
+                Assert.Equal(1, folders.GetFolderById(top.Value)[0].ParentFolderId);
+                // The root renamed with no parent stays without one (0).
+                Assert.True(folders.UpdateFolder(1, "Root", "Root folder", null));
+                Assert.Equal(0, folders.GetFolderById(1)[0].ParentFolderId);
+                Assert.True(folders.DeleteFolder(top.Value));
+                Assert.Equal(new[] { 1 }, folders.GetFolders().Select(f => f.Id));
+            }
+        }
     }
 }

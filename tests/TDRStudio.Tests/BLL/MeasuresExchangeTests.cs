@@ -65,6 +65,22 @@ namespace TDRStudio.Tests.BLL
         }
 
         [Fact]
+        public void UpdateMeasureStoresTheNewMinimumResolutionSpacingWithItsWave()
+        {
+            using (new TestDatabase())
+            {
+                MeasuresBLL measures = new MeasuresBLL();
+                int branch = Make.Branch(Make.Project(null), "Branch", 0.08);
+                int id = Make.Measure(branch, new[] { 0.5 }, new[] { 2.5 });
+
+                Assert.True(measures.UpdateMeasure(id, branch, new DateTime(2024, 5, 6), 1.5, 1, 1, new[] { 0.5 }, 4, new[] { 3.5 }));
+                TDRDB.MeasureRow stored = measures.GetMeasureById(id)[0];
+                Assert.Equal(4d, stored.DistanceBetweenSamplesAtMinimumHorizontalResolution);
+                Assert.Equal(new[] { 3.5 }, measures.GetWaveFormAtMinimumHorizontalResolution(stored));
+            }
+        }
+
+        [Fact]
         public void ExportMeasuresWritesTheCableProbeHeaderAndOneColumnPerWave()
         {
             using (TestDatabase db = new TestDatabase())

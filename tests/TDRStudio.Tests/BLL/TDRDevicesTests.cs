@@ -48,5 +48,28 @@ namespace TDRStudio.Tests.BLL
                 Assert.Equal(1, devices.GetTDRById(added.Id)[0].ComunicationTypeId);
             }
         }
+
+        [Fact]
+        public void AddTDRDeviceStoresAVirtualAndATraseTDRThatReadBackTheSame()
+        {
+            using (new TestDatabase())
+            {
+                TDRDevicesBLL devices = new TDRDevicesBLL();
+                GenericTDR added = new VirtualTDR
+                {
+                    Name = "Simulated", SerialNumber = "V1", CursorPosition = 1.5f, VelocityOfPropagation = 0.66f, MinCursorPosition = -1,
+                    MaxCursorPosition = 50, WindowLength = 7, NumberOfWavePoints = 512, DistanceUnits = DistanceUnit.cm,
+                    TimeUnits = TimeUnit.us, PulseSlopeConstant = 2
+                };
+                GenericTDR trase = new TraseTDR { Name = "Trase", WindowLength = 9 };
+                Assert.True(devices.AddTDRDevice(ref added));
+                Assert.True(devices.AddTDRDevice(ref trase));
+
+                Func<VirtualTDR, object[]> values = t => new object[] { t.Id, t.Name, t.SerialNumber, t.CursorPosition, t.VelocityOfPropagation,
+                    t.MinCursorPosition, t.MaxCursorPosition, t.WindowLength, t.NumberOfWavePoints, t.DistanceUnits, t.TimeUnits, t.PulseSlopeConstant };
+                Assert.Equal(values((VirtualTDR)added), values(Assert.IsType<VirtualTDR>(devices.GetTDRDeviceById(added.Id))));
+                Assert.Equal(9d, Assert.IsType<TraseTDR>(devices.GetTDRDeviceById(trase.Id)).WindowLength);
+            }
+        }
     }
 }
