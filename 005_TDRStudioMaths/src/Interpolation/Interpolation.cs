@@ -112,7 +112,8 @@ namespace TDRStudio.Maths.Interpolation
                     case InterpolationMode.Cuadratic:
                         for (k = 1; k < N - 1; k++)
                         {
-                            idxInf = Convert.ToInt32(cociente * k);
+                            // Idx is at least 1 at the signal's first sample, which has none before it.
+                            idxInf = Math.Max(Convert.ToInt32(cociente * k), 1 - referenceStart);
                             // Uses the points idx-1, idx, idx+1 unless rounding went up past index
                             // 2. Then it uses idx-2, idx-1, idx so it does not read ahead.
                             if (cociente * k > idxInf || idxInf < 3)
@@ -179,9 +180,10 @@ namespace TDRStudio.Maths.Interpolation
                             double h_10 = -2 * Math.Pow(h_00, 3) + 3 * Math.Pow(h_00, 2);
                             h_10_t = Math.Pow(h_00, 3) - 2 * Math.Pow(h_00, 2) + h_00;
                             h_11_t = Math.Pow(h_00, 3) - Math.Pow(h_00, 2);
-                            // The slopes are one-sided differences. They read idx-1 and idx+1, so
-                            // idx must be from 1 to the second-last index.
-                            m0_t = (yValues[referenceStart + idxInf] - yValues[referenceStart + idxInf - 1]) / (xValues[referenceStart + idxInf] - xValues[referenceStart + idxInf - 1]);
+                            // The slopes are one-sided differences. They read idx-1 and idx+1; at the
+                            // signal's first sample m0 takes the difference after it.
+                            idInf = Math.Max(referenceStart + idxInf, 1);
+                            m0_t = (yValues[idInf] - yValues[idInf - 1]) / (xValues[idInf] - xValues[idInf - 1]);
                             m1_t = (yValues[referenceStart + idxInf + 1] - yValues[referenceStart + idxInf]) / (xValues[referenceStart + idxInf + 1] - xValues[referenceStart + idxInf]);
                             // The slopes are per unit of x: times the segment's width they fit the parameter.
                             yi[md] = h_00_t * yValues[referenceStart + idxInf] + h_10 * yValues[referenceStart + idxInf + 1]
@@ -197,14 +199,16 @@ namespace TDRStudio.Maths.Interpolation
                             double h_10 = -2 * Math.Pow(h_00, 3) + 3 * Math.Pow(h_00, 2);
                             h_10_t = Math.Pow(h_00, 3) - 2 * Math.Pow(h_00, 2) + h_00;
                             h_11_t = Math.Pow(h_00, 3) - Math.Pow(h_00, 2);
-                            // Slopes are averages of the neighbor differences. Reading idx+2 needs
-                            // two samples after idx.
+                            // Slopes are averages of the neighbor differences. At the signal's first
+                            // and last samples the missing difference is replaced by the one inside.
+                            idInf = Math.Max(referenceStart + idxInf, 1);
+                            idSup = Math.Min(referenceStart + idxInf + 2, yValues.Length - 1);
                             m0_t = (yValues[referenceStart + idxInf + 1] - yValues[referenceStart + idxInf])
                                  / (2 * (xValues[referenceStart + idxInf + 1] - xValues[referenceStart + idxInf]))
-                                 + (yValues[referenceStart + idxInf] - yValues[referenceStart + idxInf - 1])
-                                 / (2 * (xValues[referenceStart + idxInf] - xValues[referenceStart + idxInf - 1]));
-                            m1_t = (yValues[referenceStart + idxInf + 2] - yValues[referenceStart + idxInf + 1])
-                                 / (2 * (xValues[referenceStart + idxInf + 2] - xValues[referenceStart + idxInf + 1]))
+                                 + (yValues[idInf] - yValues[idInf - 1])
+                                 / (2 * (xValues[idInf] - xValues[idInf - 1]));
+                            m1_t = (yValues[idSup] - yValues[idSup - 1])
+                                 / (2 * (xValues[idSup] - xValues[idSup - 1]))
                                  + (yValues[referenceStart + idxInf + 1] - yValues[referenceStart + idxInf])
                                  / (2 * (xValues[referenceStart + idxInf + 1] - xValues[referenceStart + idxInf]));
                             // The slopes are per unit of x: times the segment's width they fit the parameter.

@@ -32,5 +32,19 @@ namespace TDRStudio.Tests.Maths
             Assert.Equal(line20, interpolation.InterpolateSpline(x20, y20, xi20).Select(v => Math.Round(v, 9)));
             Assert.Equal(line20, interpolation.InterpolatePiecewise(x20, y20, xi20).Select(v => Math.Round(v, 9)));
         }
+
+        [Fact]
+        public void UpsamplingFollowsALineFromTheFirstSampleToTheLast()
+        {
+            // 25 points over x = 0..10: the first inner point lies under half a sample from the first
+            // sample, and the last segment ends at the last sample.
+            Interpolator interpolation = new Interpolator();
+            double[] xi = Enumerable.Range(0, 25).Select(i => 10.0 * i / 24).ToArray();
+            double[] line = xi.Select(v => Math.Round(2 * v + 1, 9)).ToArray();
+
+            Assert.Equal(line, interpolation.InterpolateCuadratic(x, y, xi).Select(v => Math.Round(v, 9)));
+            Assert.Equal(line, interpolation.InterpolateSpline(x, y, xi).Select(v => Math.Round(v, 9)));
+            Assert.Equal(line, interpolation.InterpolatePiecewise(x, y, xi).Select(v => Math.Round(v, 9)));
+        }
     }
 }
