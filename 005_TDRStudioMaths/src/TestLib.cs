@@ -102,8 +102,8 @@ namespace TDRStudio.Maths
                 fftPos *= filterGain;
 
                 fft.SetValue(fftPos, j);
-                // DC and Nyquist have no mirror bin and are scaled only once.
-                if (j > 0 && j < i)
+                // DC and, at an even length, Nyquist have no mirror bin and are scaled only once.
+                if (j > 0 && 2 * j < fft.Length)
                     fft.SetValue(fftPos.conj, fft.Length-j);
             }
             fft = ILMath.ifft(fft);

@@ -21,11 +21,15 @@ namespace TDRStudio.Tests.Maths
         }
 
         [Fact]
-        public void FilterSignalWithGainOneReturnsTheSignal()
+        public void FilterSignalScalesTheBinsFromThePosition()
         {
             double[] signal = { 1, 3, -2, 5, 0, 4, 2, -1 };
             double[] filtered = new TestLib().filterSignal(signal, 2, 1);
             Assert.Equal(signal, filtered.Select(v => Math.Round(v, 9)));
+
+            // Gain zero from bin 1 on an odd length leaves only the mean, 2.
+            double[] odd = { 1, 3, -2, 5, 0, 4, 3 };
+            Assert.Equal(new double[] { 2, 2, 2, 2, 2, 2, 2 }, new TestLib().filterSignal(odd, 1, 0).Select(v => Math.Round(v, 9)));
         }
     }
 }
