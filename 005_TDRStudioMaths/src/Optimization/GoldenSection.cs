@@ -38,14 +38,7 @@ namespace TDRStudio.Maths.Optimization
 
         public override void BeginAsyncMaximize(FunctionToOptimizate f, double[] initialValues, double[] lowerBounds, double[] upperBounds, int maxNumberOfIterations, double bestFit)
         {
-            funcOpt = f;
-            initVals = initialValues;
-            lowBounds = lowerBounds;
-            upBounds = upperBounds;
-            maxIterations = maxNumberOfIterations;
-            fit = bestFit;
-
-            this.LaunchMaximization();
+            throw new NotSupportedException();
         }
         #endregion
 

@@ -162,11 +162,14 @@ namespace TDRStudio.Maths.Optimization
         #region AOM
 
         /// <summary>
-        /// Guarded by a null check because raising an event with no subscribers would throw.
+        /// Guarded by a null check because raising an event with no subscribers would throw. The
+        /// handlers are read once, so another thread removing the last one cannot empty them
+        /// between the check and the call.
         /// </summary>
         protected void substepCompleted(double[] fSol)
         {
-            if (substepCompletedEvent != null)
+            IterativeStepCompletedEventHandler handler = substepCompletedEvent;
+            if (handler != null)
             {
                 OptimizationEventArgs args = new OptimizationEventArgs();
                 args.CurrentFit = CurrentFit;
@@ -174,13 +177,14 @@ namespace TDRStudio.Maths.Optimization
                 args.LastEvaluatedFunctionValues = fSol;
                 args.CurrentStep = StepNumber;
                 args.ExecutionTime = timer.ElapsedMilliseconds;
-                substepCompletedEvent(this, args);
+                handler(this, args);
             }
         }
 
         protected void optimizationCompleted()
         {
-            if (optimizationCompletedEvent != null)
+            OptimizationCompletedEventHandler handler = optimizationCompletedEvent;
+            if (handler != null)
             {
                 OptimizationEventArgs args = new OptimizationEventArgs();
                 args.CurrentFit = CurrentFit;
@@ -188,19 +192,22 @@ namespace TDRStudio.Maths.Optimization
                 args.LastEvaluatedFunctionValues = funcSol;
                 args.CurrentStep = StepNumber;
                 args.ExecutionTime = timer.ElapsedMilliseconds;
-                optimizationCompletedEvent(this, args);
+                handler(this, args);
             }
         }
 
         /// <summary>
-        /// Aborts any run still alive before starting a new one, because all runs share the same
-        /// fields.
+        /// Aborts any run still alive and waits for it to end before starting a new one, because
+        /// all runs share the same fields.
         /// </summary>
         protected void LaunchMinimization()
         {
             if (workingProcess != null)
                 if (workingProcess.IsAlive)
+                {
                     workingProcess.Abort();
+                    workingProcess.Join();
+                }
 
             // Must be reset before the thread starts, or a cancel left from the last run would
             // stop the new one at once.
@@ -221,7 +228,10 @@ namespace TDRStudio.Maths.Optimization
         {
             if (workingProcess != null)
                 if (workingProcess.IsAlive)
+                {
                     workingProcess.Abort();
+                    workingProcess.Join();
+                }
 
             cancelOptimizationTask = false;
             workingProcess = new Thread(maximizeTask);
@@ -281,8 +291,8 @@ namespace TDRStudio.Maths.Optimization
         }
 
         /// <summary>
-        /// Maximization is not supported, so BeginAsyncMaximize ends with this exception on the
-        /// worker thread.
+        /// Maximization is not supported, so BeginAsyncMaximize throws the same exception on the
+        /// caller's thread.
         /// </summary>
         public override double Maximize(FunctionToOptimizate f, double[] initialValues, double[] lowerBounds, double[] upperBounds, int maxNumberOfIterations, double bestFit, out double[] optimizedValues)
         {
@@ -291,14 +301,7 @@ namespace TDRStudio.Maths.Optimization
 
         public override void BeginAsyncMaximize(FunctionToOptimizate f, double[] initialValues, double[] lowerBounds, double[] upperBounds, int maxNumberOfIterations, double bestFit)
         {
-            funcOpt = f;
-            initVals = initialValues;
-            lowBounds = lowerBounds;
-            upBounds = upperBounds;
-            maxIterations = maxNumberOfIterations;
-            fit = bestFit;
-
-            this.LaunchMaximization();
+            throw new NotSupportedException();
         }
 
         /// <summary>
@@ -496,26 +499,27 @@ namespace TDRStudio.Maths.Optimization
                     if (initDir[j] != 0)
                     {
                         // Step length along the direction that reaches this parameter's upper
-                        // bound. Its sign shows which side of the current point it lies on.
+                        // bound. Its sign shows which side of the current point it lies on; when
+                        // it is zero, the direction's sign does.
                         gp = ((double)maxBounds[j] - (double)parameters[j]) / initDir[j];
-                        if ((gp < 0) && (gp > calculatedPoints[0]))
+                        if ((gp < 0 || gp == 0 && initDir[j] < 0) && (gp > calculatedPoints[0]))
                         {
                             calculatedPoints[0] = gp;
                         }
 
-                        if ((gp > 0) && (gp < calculatedPoints[2]))
+                        if ((gp > 0 || gp == 0 && initDir[j] > 0) && (gp < calculatedPoints[2]))
                         {
                             calculatedPoints[2] = gp;
                         }
 
 
                         gp = ((double)minBounds[j] - (double)(parameters[j])) / initDir[j];
-                        if ((gp < 0) && (gp > calculatedPoints[0]))
+                        if ((gp < 0 || gp == 0 && initDir[j] > 0) && (gp > calculatedPoints[0]))
                         {
                             calculatedPoints[0] = gp;
                         }
 
-                        if ((gp > 0) && (gp < calculatedPoints[2]))
+                        if ((gp > 0 || gp == 0 && initDir[j] < 0) && (gp < calculatedPoints[2]))
                         {
                             calculatedPoints[2] = gp;
                         }
@@ -550,8 +554,9 @@ namespace TDRStudio.Maths.Optimization
                 }
 
                 // Bisects until the bracket midpoint settles to within the relative tolerance, or
-                // until the gap below the middle point gets small.
-                while ((Math.Abs((fPz - gp) / (gp)) >= reduction) && (Math.Abs(calculatedPoints[0] - calculatedPoints[1]) > (0.5 * reduction)))
+                // until the wider gap beside the middle point gets small; a point on a bound has
+                // one gap of zero.
+                while ((Math.Abs((fPz - gp) / (gp)) >= reduction) && (Math.Max(calculatedPoints[1] - calculatedPoints[0], calculatedPoints[2] - calculatedPoints[1]) > (0.5 * reduction)))
                 {
                     timer.Reset();
                     timer.Start();

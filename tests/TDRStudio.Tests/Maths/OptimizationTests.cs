@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using TDRStudio.Maths.Optimization;
 using Xunit;
 
@@ -26,6 +27,22 @@ namespace TDRStudio.Tests.Maths
             optimizer.Minimize(Model, new double[] { 5, 5, 5, 4 }, new double[] { 0, 0, 0, 4 }, new double[] { 10, 10, 10, 4 }, 50, 1e-6, out found);
             for (int i = 0; i < minimum.Length; i++)
                 Assert.Equal(minimum[i], found[i], 0.01);
+
+            // Started with parameters on their upper and lower bounds, it takes no point outside the
+            // bounds and still finds the minimum.
+            bool outside = false;
+            optimizer.Minimize(v => { outside |= v.Take(3).Any(p => p < -1e-9 || p > 10 + 1e-9); return Model(v); },
+                new double[] { 10, 0, 5, 4 }, new double[] { 0, 0, 0, 4 }, new double[] { 10, 10, 10, 4 }, 50, 1e-6, out found);
+            Assert.False(outside);
+            for (int i = 0; i < minimum.Length; i++)
+                Assert.Equal(minimum[i], found[i], 0.01);
+        }
+
+        [Fact]
+        public void AsyncMaximizeIsRefusedOnTheCallersThread()
+        {
+            Assert.Throws<NotSupportedException>(() => new MultiLine().BeginAsyncMaximize(Model, null, new double[4], new double[] { 1, 1, 1, 1 }, 10, 1e-6));
+            Assert.Throws<NotSupportedException>(() => new GoldenSection().BeginAsyncMaximize(Model, null, new double[4], new double[] { 1, 1, 1, 1 }, 10, 1e-6));
         }
 
         [Fact]
