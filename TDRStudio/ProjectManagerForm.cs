@@ -335,7 +335,7 @@ namespace TDRStudio
                 if (projTDRSettingsTable.Count > 0)
                 {
                     projTDRSettingsRow = projTDRSettingsTable.FindByProjectId(projectRow.Id);
-                    tdrTable = tdrBLL.GetTDRById((int)projTDRSettingsRow.TDRId);
+                    tdrTable = tdrBLL.GetTDRById(projTDRSettingsRow.TDRId);
                     if (tdrTable.Count > 0)
                     {
                         // Model ids start at 1 while image list indices start at 0. For example,
@@ -918,7 +918,7 @@ namespace TDRStudio
         {
             LicenseViewerForm licnseViewerForm = new LicenseViewerForm();
 
-            licnseViewerForm.url = "file://" + Application.StartupPath.ToString() + "\\license\\Creative Commons Legal Code.htm";
+            licnseViewerForm.url = "file://" + Application.StartupPath + "\\license\\Creative Commons Legal Code.htm";
 
             licnseViewerForm.ShowDialog();
 
@@ -928,7 +928,7 @@ namespace TDRStudio
         {
             LicenseViewerForm licnseViewerForm = new LicenseViewerForm();
 
-            licnseViewerForm.url = "file://" + Application.StartupPath.ToString() + "\\license\\GNU Lesser General Public License v3_0 - GNU Project - Free Software Foundation (FSF).htm";
+            licnseViewerForm.url = "file://" + Application.StartupPath + "\\license\\GNU Lesser General Public License v3_0 - GNU Project - Free Software Foundation (FSF).htm";
 
             licnseViewerForm.ShowDialog();
         }

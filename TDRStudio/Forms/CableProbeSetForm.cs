@@ -77,7 +77,7 @@ namespace TDRStudio.Forms
                 TDRDB.ProjectTDRSettingsRow projTdrSettings = ptdrSetBll.GetProjectTDRSettingByProjectId(ProjectId)[0];
                 ptdrSetBll = null;
                 TDRDevicesBLL tdrDevBll = new TDRDevicesBLL();
-                int tdrModelId = tdrDevBll.GetTDRById((int)projTdrSettings.TDRId)[0].TDRModelId;
+                int tdrModelId = tdrDevBll.GetTDRById(projTdrSettings.TDRId)[0].TDRModelId;
                 switch (tdrModelId)
                 {
                     case 1:
@@ -125,7 +125,7 @@ namespace TDRStudio.Forms
                     int offset = 0;
                     // Same offset as in the model switch above. Without it the second-waveform
                     // index would point two places past the stored value for model 1.
-                    if (tdrDevBll.GetTDRById((int)projTdrSettings.TDRId)[0].TDRModelId == 1) offset = 2;
+                    if (tdrDevBll.GetTDRById(projTdrSettings.TDRId)[0].TDRModelId == 1) offset = 2;
                     CalculateCEDistDivComboBox.SelectedIndex = DistDiv.GetDistancePerDivisionIndex(250 * row.DistanceBetweenSamplesForCE / 10d) - offset;
                 }
                 this.wizarTabControl.SelectedIndex = 0;
@@ -450,7 +450,7 @@ namespace TDRStudio.Forms
             {
                 // A model-1 project is offered the lists SetBranchId gives model 1, without the
                 // first two DistDiv values, so every value saved here can be edited again.
-                int tdrId = (int)new ProjectTDRSettingsBLL().GetProjectTDRSettingByProjectId(ProjectId)[0].TDRId;
+                int tdrId = new ProjectTDRSettingsBLL().GetProjectTDRSettingByProjectId(ProjectId)[0].TDRId;
                 if (DistDivComboBox.Items.Count == DistDiv.DistanceValues.Length && new TDRDevicesBLL().GetTDRById(tdrId)[0].TDRModelId == 1)
                 {
                     for (int i = 0; i < 2; i++)
@@ -724,7 +724,7 @@ namespace TDRStudio.Forms
         private void selectCableInConfigurator(int id)
         {
             CablesBLL cabBLL = new CablesBLL();
-            if (Convert.ToInt32(id) != -1)
+            if (id != -1)
             {
                 if (this.rg58CableConfig == null)
                 {
@@ -911,7 +911,7 @@ namespace TDRStudio.Forms
         private void selectProbeInConfigurator(int id)
         {
             ProbesBLL probesBLL = new ProbesBLL();
-            if (Convert.ToInt32(id) != -1)
+            if (id != -1)
             {
                 probeConfigurator.Probe = probesBLL.GetProbeDeviceById(id);
             }

@@ -316,7 +316,7 @@ namespace TDRStudio.Forms
             // A negative stored offset makes Convert.ToUInt32 throw OverflowException. The save
             // converts it back with Convert.ToInt32.
             tektronix1502CConfig.TDR.ZeroOffset = Convert.ToUInt32(projectTDRSettingsRow.ZeroOffset);
-            tektronix1502CConfig.TDR.NumberOfWavePoints = (int)projectTDRSettingsRow.NumberOfWavePoints;
+            tektronix1502CConfig.TDR.NumberOfWavePoints = projectTDRSettingsRow.NumberOfWavePoints;
             // The id is cast without a range check. An id that matches no member stays as an
             // unnamed enum value.
             tektronix1502CConfig.TDR.DistanceUnits = (TDRDevices.Helpers.DistanceUnit)projectTDRSettingsRow.DistanceUnitsId;
@@ -351,7 +351,7 @@ namespace TDRStudio.Forms
             // Campbell's averaging count is kept in the NoiseFilter column, and
             // saveControlsToProject writes it back to the same position.
             campbellTDR100Config.TDR.WaveformAveraging = projectTDRSettingsRow.NoiseFilter;
-            campbellTDR100Config.TDR.NumberOfWavePoints = (int)projectTDRSettingsRow.NumberOfWavePoints;                
+            campbellTDR100Config.TDR.NumberOfWavePoints = projectTDRSettingsRow.NumberOfWavePoints;                
             // For Campbell and the virtual device, the DistanceBetweenSamples column holds the
             // window length as is, with no index conversion as for the Tektronix.
             campbellTDR100Config.TDR.WindowLength = projectTDRSettingsRow.DistanceBetweenSamples;
@@ -383,7 +383,7 @@ namespace TDRStudio.Forms
             virtualTDRConfig.TDR.MinCursorPosition = projectTDRSettingsRow.MinCursorPosition;
             virtualTDRConfig.TDR.MaxCursorPosition = projectTDRSettingsRow.MaxCursorPosition;
             virtualTDRConfig.TDR.VelocityOfPropagation = Convert.ToSingle(projectTDRSettingsRow.VelocityOfPropagation);
-            virtualTDRConfig.TDR.NumberOfWavePoints = (int)projectTDRSettingsRow.NumberOfWavePoints;
+            virtualTDRConfig.TDR.NumberOfWavePoints = projectTDRSettingsRow.NumberOfWavePoints;
             virtualTDRConfig.TDR.WindowLength = projectTDRSettingsRow.DistanceBetweenSamples;
             virtualTDRConfig.TDR.DistanceUnits = (TDRDevices.Helpers.DistanceUnit)projectTDRSettingsRow.DistanceUnitsId;
             virtualTDRConfig.TDR.TimeUnits = (TDRDevices.Helpers.TimeUnit)projectTDRSettingsRow.TimeUnitsId;
@@ -397,10 +397,10 @@ namespace TDRStudio.Forms
                 case ((int)TDRModels.TekTronix1502C):
                     // The save casts this back to SerialPortCommunicator, so a communicator of
                     // another type makes the save throw InvalidCastException.
-                    tektronix1502CConfig.TDR.Communications = (TDRCommunications.TDRCommunicator)projectTdrSerialSettingsBll.GetProjectTDRSerialPortCommunicatorByProjectId(ProjectId);
+                    tektronix1502CConfig.TDR.Communications = projectTdrSerialSettingsBll.GetProjectTDRSerialPortCommunicatorByProjectId(ProjectId);
                     break;
                 case ((int)TDRModels.CampbellTDR100):
-                    campbellTDR100Config.TDR.Communications = (TDRCommunications.TDRCommunicator)projectTdrSerialSettingsBll.GetProjectTDRSerialPortCommunicatorByProjectId(ProjectId);
+                    campbellTDR100Config.TDR.Communications = projectTdrSerialSettingsBll.GetProjectTDRSerialPortCommunicatorByProjectId(ProjectId);
                     break;
                 // The virtual device has no communicator, so nothing is loaded for it.
                 default:
