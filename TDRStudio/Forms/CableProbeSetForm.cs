@@ -146,8 +146,7 @@ namespace TDRStudio.Forms
             get { return cableMode; }
             set
             {
-                formMode menu = value;
-                switch (menu)
+                switch (value)
                 {
                     case formMode.add:
                         this.loadCableButton.Enabled = true;
@@ -195,8 +194,7 @@ namespace TDRStudio.Forms
             get { return probeMode; }
             set
             {
-                formMode menu = value;
-                switch (menu)
+                switch (value)
                 {
                     case formMode.add:
                         this.loadProbeButton.Enabled = true;
@@ -631,8 +629,7 @@ namespace TDRStudio.Forms
         {
             if (cableTypeComboBox.SelectedValue != null)
             {
-                int value = Convert.ToInt32(cableTypeComboBox.SelectedValue);
-                switch (value)
+                switch (Convert.ToInt32(cableTypeComboBox.SelectedValue))
                 {
                     case 1:
                         if (this.rg58CableConfig == null)
@@ -656,8 +653,7 @@ namespace TDRStudio.Forms
         {
             if (probeTypeComboBox.SelectedValue != null)
             {
-                int value = Convert.ToInt32(probeTypeComboBox.SelectedValue);
-                switch (value)
+                switch (Convert.ToInt32(probeTypeComboBox.SelectedValue))
                 {
                     case 1:
                         if (this.probeConfigurator == null)
