@@ -111,7 +111,7 @@ namespace TDRStudio
                 // outside 1 to 4 leaves the panel empty.
                 switch (Convert.ToInt32(TDRModelComboBox.SelectedValue))
                 {
-                    case 1: //Tektronix 1502C
+                    case (int)TDRDeviceType.Tektronix1502C: //Tektronix 1502C
                         if (tektronix1502CConfig == null)
                         {
                             tektronix1502CConfig = new TekTronix1502CConfigurator();
@@ -126,7 +126,7 @@ namespace TDRStudio
                         tektronix1502CConfig.Refresh();
                         TDRSettingsPanel.Controls.Add(tektronix1502CConfig);
                         break;
-                    case 2:  //Campbell TDR 100
+                    case (int)TDRDeviceType.CampbellTDR100:  //Campbell TDR 100
                         if (campbellTDR100Config == null)
                         {
                             campbellTDR100Config = new CampbellTDR100Configurator();
@@ -140,7 +140,7 @@ namespace TDRStudio
                         TDRSettingsPanel.Controls.Add(campbellTDR100Config);
                         break;
 
-                    case 3: //Virtual TDR
+                    case (int)TDRDeviceType.Virtual: //Virtual TDR
                         if (virtualTDRConfig == null)
                         {
                             virtualTDRConfig = new VirtualTDRConfigurator();
@@ -154,7 +154,7 @@ namespace TDRStudio
                         TDRSettingsPanel.Controls.Add(virtualTDRConfig);
                         break;
 
-                    case 4: //Trase TDR
+                    case (int)TDRDeviceType.TraseSystem: //Trase TDR
                         if (traseTDRConfig == null)
                         {
                             traseTDRConfig = new TraseTDRConfigurator();
@@ -278,7 +278,7 @@ namespace TDRStudio
             SerialPortCommunicator serialPortCommunicator;
             switch ((int)TDRModelComboBox.SelectedValue)
             {
-                case 1:
+                case (int)TDRDeviceType.Tektronix1502C:
                     // An existing communicator is reused and filled in place. CreateProject later
                     // casts Communications back to SerialPortCommunicator, so it must be one.
                     if (tektronix1502CConfig.TDR.Communications == null)
@@ -286,7 +286,7 @@ namespace TDRStudio
                     serialPortCommunicator = (SerialPortCommunicator)tektronix1502CConfig.TDR.Communications;
 
                     break;
-                case 2:
+                case (int)TDRDeviceType.CampbellTDR100:
                     if (campbellTDR100Config.TDR.Communications == null)
                         campbellTDR100Config.TDR.Communications = new SerialPortCommunicator();
                     serialPortCommunicator = (SerialPortCommunicator) campbellTDR100Config.TDR.Communications;
@@ -440,7 +440,7 @@ namespace TDRStudio
 
                 switch ((int)TDRModelComboBox.SelectedValue)
                 {
-                    case 1: //Tektronix 1502C
+                    case (int)TDRDeviceType.Tektronix1502C: //Tektronix 1502C
                         if (tektronix1502CConfig.Validate())
                         {
 
@@ -465,7 +465,7 @@ namespace TDRStudio
                         }
 
                         break;
-                    case 2: //Campbell TDR 100
+                    case (int)TDRDeviceType.CampbellTDR100: //Campbell TDR 100
                         if (campbellTDR100Config.Validate())
                         {
                             CampbellTDR100 campbellTDR100 = (CampbellTDR100)tdrDevicesBLL.GetTDRDeviceById(Convert.ToInt32(item.SubItems["Id"].Text));
@@ -486,7 +486,7 @@ namespace TDRStudio
 
                         break;
 
-                    case 3: //Virtual TDR
+                    case (int)TDRDeviceType.Virtual: //Virtual TDR
                         if (virtualTDRConfig.Validate())
                         {
 
@@ -505,7 +505,7 @@ namespace TDRStudio
                         }
                         break;
 
-                    case 4: //Trase TDR
+                    case (int)TDRDeviceType.TraseSystem: //Trase TDR
                         if (traseTDRConfig.Validate())
                         {
                             // The fourth model passes validation but is never saved, so no project

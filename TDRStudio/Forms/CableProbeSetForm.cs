@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using TDRStudio.DataAccessLayer;
 using TDRStudio.BLL;
+using TDRDevices;
 using TDRDevices.Cables;
 using TDRDevices.Probes;
 using TDRCommunications;
@@ -80,7 +81,7 @@ namespace TDRStudio.Forms
                 int tdrModelId = tdrDevBll.GetTDRById(projTdrSettings.TDRId)[0].TDRModelId;
                 switch (tdrModelId)
                 {
-                    case 1:
+                    case (int)TDRModels.TekTronix1502C:
                         // Eliminate first 2 values
                         double[] distValues = new double[DistDiv.DistanceValues.Length - 2];
                         for (int i = 0; i < distValues.Length; i++)
@@ -97,8 +98,8 @@ namespace TDRStudio.Forms
                         // stored gives 250 × 0.02 / 10 = 0.5, then its full-list index minus 2.
                         DistDivComboBox.SelectedIndex = DistDiv.GetDistancePerDivisionIndex(250 * row.DistanceBetweenSamples / 10d) - 2;
                         break;
-                    case 2:
-                    case 3:
+                    case (int)TDRModels.CampbellTDR100:
+                    case (int)TDRModels.VirtualTDR:
                         this.DistDivComboBox.DataSource = DistDiv.DistanceValues;
                         this.CalculateCEDistDivComboBox.DataSource = (double[])DistDiv.DistanceValues.Clone();
 
@@ -125,7 +126,7 @@ namespace TDRStudio.Forms
                     int offset = 0;
                     // Same offset as in the model switch above. Without it the second-waveform
                     // index would point two places past the stored value for model 1.
-                    if (tdrDevBll.GetTDRById(projTdrSettings.TDRId)[0].TDRModelId == 1) offset = 2;
+                    if (tdrDevBll.GetTDRById(projTdrSettings.TDRId)[0].TDRModelId == (int)TDRModels.TekTronix1502C) offset = 2;
                     CalculateCEDistDivComboBox.SelectedIndex = DistDiv.GetDistancePerDivisionIndex(250 * row.DistanceBetweenSamplesForCE / 10d) - offset;
                 }
                 this.wizarTabControl.SelectedIndex = 0;
@@ -449,7 +450,7 @@ namespace TDRStudio.Forms
                 // A model-1 project is offered the lists SetBranchId gives model 1, without the
                 // first two DistDiv values, so every value saved here can be edited again.
                 int tdrId = new ProjectTDRSettingsBLL().GetProjectTDRSettingByProjectId(ProjectId)[0].TDRId;
-                if (DistDivComboBox.Items.Count == DistDiv.DistanceValues.Length && new TDRDevicesBLL().GetTDRById(tdrId)[0].TDRModelId == 1)
+                if (DistDivComboBox.Items.Count == DistDiv.DistanceValues.Length && new TDRDevicesBLL().GetTDRById(tdrId)[0].TDRModelId == (int)TDRModels.TekTronix1502C)
                 {
                     for (int i = 0; i < 2; i++)
                     {
@@ -631,7 +632,7 @@ namespace TDRStudio.Forms
             {
                 switch (Convert.ToInt32(cableTypeComboBox.SelectedValue))
                 {
-                    case 1:
+                    case (int)CableTypeId.RG58Cable:
                         if (this.rg58CableConfig == null)
                         {
                             this.rg58CableConfig = new RG58CableConfigurator();
@@ -655,7 +656,7 @@ namespace TDRStudio.Forms
             {
                 switch (Convert.ToInt32(probeTypeComboBox.SelectedValue))
                 {
-                    case 1:
+                    case (int)ProbeTypeId.TrifilarProbe:
                         if (this.probeConfigurator == null)
                         {
                             this.probeConfigurator = new ProbeConfigurator();
@@ -667,7 +668,7 @@ namespace TDRStudio.Forms
                         probeSettingsPanel.Controls.Clear();
                         probeSettingsPanel.Controls.Add(this.probeConfigurator);
                         break;
-                    case 2:
+                    case (int)ProbeTypeId.CoaxialProbe:
                         if (this.probeConfigurator == null)
                         {
                             this.probeConfigurator = new ProbeConfigurator();
@@ -696,7 +697,7 @@ namespace TDRStudio.Forms
                 {
                     // Only RG58 results are applied, and they are always applied as cable type 1.
                     RG58Cable cable = (RG58Cable)search.selectedCable;
-                    cableTypeComboBox.SelectedValue = 1;
+                    cableTypeComboBox.SelectedValue = (int)CableTypeId.RG58Cable;
                     CableComboBox.SelectedValue = cable.Id;
                 }
             }
@@ -764,20 +765,20 @@ namespace TDRStudio.Forms
                             {
                                 cablesBLL.UpdateCable(rg58CableConfig.Cable.Id,
                                 rg58CableConfig.Cable.Name, rg58CableConfig.Cable.Length,
-                                rg58CableConfig.Cable.Description, 1,
+                                rg58CableConfig.Cable.Description, (int)CableTypeId.RG58Cable,
                                 (int)rg58CableConfig.Cable.DistanceUnits,
                                 rg58CableConfig.Cable.VelocityOfPropagation,
                                 rg58CableConfig.Cable.Impedance, rg58CableConfig.Cable.ImpedanceInDC,
                                 rg58CableConfig.Cable.CableOffset, rg58CableConfig.Cable.CableOpenedInfiniteValue,
                                 rg58CableConfig.Cable.CableShortcircuitedInfiniteValue);
 
-                                cable = cablesBLL.GetCablesByCableTypeId(1);
+                                cable = cablesBLL.GetCablesByCableTypeId((int)CableTypeId.RG58Cable);
                                 addNewCableToCableDataTable(cable);
 
                             }
                             else
                             {
-                                cable = cablesBLL.GetCablesByCableTypeId(1);
+                                cable = cablesBLL.GetCablesByCableTypeId((int)CableTypeId.RG58Cable);
                                 TDRDB.CableRow newCableRow = cable.NewCableRow();
                                 cablesBLL.CopyCableDeviceToCableRow(rg58CableConfig.Cable, newCableRow);
                                 cable.AddCableRow(newCableRow);
@@ -814,13 +815,13 @@ namespace TDRStudio.Forms
                 if (search.selectedProbe is TrifilarProbe)
                 {
                     TrifilarProbe probe = (TrifilarProbe)search.selectedProbe;
-                    this.probeTypeComboBox.SelectedValue = 1;
+                    this.probeTypeComboBox.SelectedValue = (int)ProbeTypeId.TrifilarProbe;
                     this.probeComboBox.SelectedValue = probe.Id;
                 }
                 else if (search.selectedProbe is CoaxialProbe)
                 {
                     CoaxialProbe probe = (CoaxialProbe)search.selectedProbe;
-                    this.probeTypeComboBox.SelectedValue = 2;
+                    this.probeTypeComboBox.SelectedValue = (int)ProbeTypeId.CoaxialProbe;
                     this.probeComboBox.SelectedValue = probe.Id;
                 }
             }
@@ -936,8 +937,8 @@ namespace TDRStudio.Forms
                             int oldProbeId = probeConfigurator.Probe.Id;
                             // Stays -1 if the probe is of neither known class.
                             int probeType = -1;
-                            if (probeConfigurator.Probe is TrifilarProbe) probeType = 1;
-                            else if (probeConfigurator.Probe is CoaxialProbe) probeType = 2;
+                            if (probeConfigurator.Probe is TrifilarProbe) probeType = (int)ProbeTypeId.TrifilarProbe;
+                            else if (probeConfigurator.Probe is CoaxialProbe) probeType = (int)ProbeTypeId.CoaxialProbe;
                             ProbesBLL probesBLL = new ProbesBLL();
                             TDRDB.PROBEDataTable probe;
                             if (probeConfigurator.Probe.Id > 0)
@@ -1015,7 +1016,7 @@ namespace TDRStudio.Forms
                 CablesBLL cablesBLL = new CablesBLL();
                 int? newCableId;
                 if (cablesBLL.AddCable(selectedCable.Name, selectedCable.Length,
-                    selectedCable.Description, 1, (int)selectedCable.DistanceUnits,
+                    selectedCable.Description, (int)CableTypeId.RG58Cable, (int)selectedCable.DistanceUnits,
                     selectedCable.VelocityOfPropagation, selectedCable.Impedance,
                     selectedCable.ImpedanceInDC, selectedCable.CableOffset, selectedCable.CableOpenedInfiniteValue,
                     selectedCable.CableShortcircuitedInfiniteValue, out newCableId))
@@ -1035,10 +1036,10 @@ namespace TDRStudio.Forms
             {
                 ProbesBLL probesBLL = new ProbesBLL();
                 // Falls back to type 1 when the probe is neither trifilar nor coaxial.
-                int probeType = 1;// 1-trifilar, 2-coaxial
+                int probeType = (int)ProbeTypeId.TrifilarProbe;// 1-trifilar, 2-coaxial
 
-                if (selectedProbe is TrifilarProbe) probeType = 1;
-                else if (selectedProbe is CoaxialProbe) probeType = 2;
+                if (selectedProbe is TrifilarProbe) probeType = (int)ProbeTypeId.TrifilarProbe;
+                else if (selectedProbe is CoaxialProbe) probeType = (int)ProbeTypeId.CoaxialProbe;
                 int? newProbeId;
                 if (probesBLL.AddProbe(selectedProbe.Name, selectedProbe.Description, probeType,
                     (int)selectedProbe.DistanceUnits, selectedProbe.Length,
