@@ -358,21 +358,21 @@ namespace TDRStudio
             }
         }
 
-        private void projectOptionButtonsEnabled(bool p)
+        private void projectOptionButtonsEnabled(bool enabled)
         {
-            openSelectedToolStripMenuItem.Enabled = p;
-            openToolStripButton.Enabled = p;
+            openSelectedToolStripMenuItem.Enabled = enabled;
+            openToolStripButton.Enabled = enabled;
 
-            openProjectToolStripMenuItem.Enabled = p;
-            deleteProjectToolStripButton.Enabled = p;
-            deleteProjectToolStripMenuItem.Enabled = p;
-            settingsToolStripMenuItem.Enabled = p;
+            openProjectToolStripMenuItem.Enabled = enabled;
+            deleteProjectToolStripButton.Enabled = enabled;
+            deleteProjectToolStripMenuItem.Enabled = enabled;
+            settingsToolStripMenuItem.Enabled = enabled;
         }
 
-        private void deleteFolderOptionsEnabled(bool p)
+        private void deleteFolderOptionsEnabled(bool enabled)
         {
-            deleteFolderToolStripButton.Enabled = p;
-            deleteFolderToolStripMenuItem.Enabled = p;
+            deleteFolderToolStripButton.Enabled = enabled;
+            deleteFolderToolStripMenuItem.Enabled = enabled;
         }
 
         private void newProjectToolStripMenuItem_Click(object sender, EventArgs e)
@@ -717,18 +717,18 @@ namespace TDRStudio
                     TDRStudio.BLL.ProjectsBLL projectsBll = new TDRStudio.BLL.ProjectsBLL();
                     TDRStudio.DataAccessLayer.TDRDB.ProjectDataTable projectsTable = projectsBll.GetProjectsByFolderId(folderRow.Id);
 
-                    // cantDelete stays true only when none of the folder's projects is in
+                    // canDelete stays true only when none of the folder's projects is in
                     // OpenedProjectsIdList. True lets the delete go ahead.
-                    bool cantDelete = true;
+                    bool canDelete = true;
                     foreach(TDRStudio.DataAccessLayer.TDRDB.ProjectRow project in projectsTable)
                     {
-                        if (cantDelete && OpenedProjectsIdList != null && OpenedProjectsIdList.Exists(i => i == project.Id))
+                        if (canDelete && OpenedProjectsIdList != null && OpenedProjectsIdList.Exists(i => i == project.Id))
                         {
-                            cantDelete = false;
+                            canDelete = false;
                         }
                     }
 
-                    if (cantDelete)
+                    if (canDelete)
                     {
                         TDRStudio.BLL.FoldersBLL foldersBll = new TDRStudio.BLL.FoldersBLL();
                         if (foldersBll.DeleteFolder(folderRow.Id))
@@ -897,9 +897,9 @@ namespace TDRStudio
 
         private void probesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            TDRStudio.Forms.SearchProbeForm scf = new TDRStudio.Forms.SearchProbeForm();
+            TDRStudio.Forms.SearchProbeForm spf = new TDRStudio.Forms.SearchProbeForm();
 
-            scf.ShowDialog();
+            spf.ShowDialog();
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
