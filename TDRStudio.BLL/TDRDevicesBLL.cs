@@ -220,90 +220,90 @@ namespace TDRStudio.BLL
             return (result == 1);
         }
 
-        private GenericTDR ConvertToTDRDevice(TDRDB.TDRRow tDRRow)
+        private GenericTDR ConvertToTDRDevice(TDRDB.TDRRow tdrRow)
         {
             GenericTDR device = null;
             // TDRModelId is cast straight to TDRDeviceType, so the stored model ids must match
             // that enum's values. Any other id reaches default and returns null.
-            switch ((TDRDeviceType)tDRRow.TDRModelId)
+            switch ((TDRDeviceType)tdrRow.TDRModelId)
             {
                 case TDRDeviceType.Tektronix1502C:
-                    TDRDevices.Tektronix1502C tektronix1502C1 = new Tektronix1502C();
-                    tektronix1502C1.Id = tDRRow.Id;
-                    tektronix1502C1.Name = tDRRow.Name;
-                    if (!tDRRow.IsSerialNumberNull()) tektronix1502C1.SerialNumber = tDRRow.SerialNumber;
+                    TDRDevices.Tektronix1502C tektronix1502C = new Tektronix1502C();
+                    tektronix1502C.Id = tdrRow.Id;
+                    tektronix1502C.Name = tdrRow.Name;
+                    if (!tdrRow.IsSerialNumberNull()) tektronix1502C.SerialNumber = tdrRow.SerialNumber;
                     // Doubles are narrowed to float for the device and lose precision beyond float
                     // range. ZeroOffset goes through UInt32, so a negative stored value throws
                     // OverflowException.
-                    tektronix1502C1.CursorPosition = Convert.ToSingle(tDRRow.CursorPositionDefaultValue);
-                    tektronix1502C1.WaveRetrievalDelay = tDRRow.WaveRetrievalDelayDefalutValue;
-                    tektronix1502C1.VelocityOfPropagation = Convert.ToSingle(tDRRow.VelocityOfPropagationDefalutValue);
-                    tektronix1502C1.NoiseFilter = tDRRow.NoiseFilterDefalutValue;
-                    tektronix1502C1.ZeroOffset = Convert.ToUInt32(tDRRow.ZeroOffsetDefalutValue);
-                    tektronix1502C1.Vo = tDRRow.VoDefalutValue;
-                    tektronix1502C1.Vi = tDRRow.ViDefalutValue;
-                    tektronix1502C1.VerticalScale = tDRRow.VerticalScaleDefalutValue;
-                    tektronix1502C1.VerticalPosition = tDRRow.VerticalPositionDefalutValue;
-                    tektronix1502C1.MinCursorPosition = tDRRow.MinCursorPositionDefalutValue;
-                    tektronix1502C1.MaxCursorPosition = tDRRow.MaxCursorPositionDefalutValue;
+                    tektronix1502C.CursorPosition = Convert.ToSingle(tdrRow.CursorPositionDefaultValue);
+                    tektronix1502C.WaveRetrievalDelay = tdrRow.WaveRetrievalDelayDefalutValue;
+                    tektronix1502C.VelocityOfPropagation = Convert.ToSingle(tdrRow.VelocityOfPropagationDefalutValue);
+                    tektronix1502C.NoiseFilter = tdrRow.NoiseFilterDefalutValue;
+                    tektronix1502C.ZeroOffset = Convert.ToUInt32(tdrRow.ZeroOffsetDefalutValue);
+                    tektronix1502C.Vo = tdrRow.VoDefalutValue;
+                    tektronix1502C.Vi = tdrRow.ViDefalutValue;
+                    tektronix1502C.VerticalScale = tdrRow.VerticalScaleDefalutValue;
+                    tektronix1502C.VerticalPosition = tdrRow.VerticalPositionDefalutValue;
+                    tektronix1502C.MinCursorPosition = tdrRow.MinCursorPositionDefalutValue;
+                    tektronix1502C.MaxCursorPosition = tdrRow.MaxCursorPositionDefalutValue;
                     // The column holds a distance value, which is turned back into the device's
                     // per-division index.
-                    tektronix1502C1.DistancePerDivision = tektronix1502C1.GetDistancePerDivisionIndex(tDRRow.DistanceBetweenSamplesDefaultValue);
-                    tektronix1502C1.NumberOfWavePoints = tDRRow.NumberOfWavePointsDefaultValue;
-                    tektronix1502C1.DistanceUnits = (DistanceUnit)tDRRow.DistanceUnitsId;
-                    tektronix1502C1.TimeUnits = (TimeUnit)tDRRow.TimeUnitsId;
-                    tektronix1502C1.PulseSlopeConstant = tDRRow.PulseSlopeConstant;
-                    device = tektronix1502C1;
+                    tektronix1502C.DistancePerDivision = tektronix1502C.GetDistancePerDivisionIndex(tdrRow.DistanceBetweenSamplesDefaultValue);
+                    tektronix1502C.NumberOfWavePoints = tdrRow.NumberOfWavePointsDefaultValue;
+                    tektronix1502C.DistanceUnits = (DistanceUnit)tdrRow.DistanceUnitsId;
+                    tektronix1502C.TimeUnits = (TimeUnit)tdrRow.TimeUnitsId;
+                    tektronix1502C.PulseSlopeConstant = tdrRow.PulseSlopeConstant;
+                    device = tektronix1502C;
                     break;
                 case TDRDeviceType.CampbellTDR100:
-                    TDRDevices.CampbellTDR100 campbellTDR1001 = new CampbellTDR100();
-                    campbellTDR1001.Id = tDRRow.Id;
-                    campbellTDR1001.Name = tDRRow.Name;
-                    if (!tDRRow.IsSerialNumberNull()) campbellTDR1001.SerialNumber = tDRRow.SerialNumber;
-                    campbellTDR1001.CursorPosition = Convert.ToSingle(tDRRow.CursorPositionDefaultValue);
-                    campbellTDR1001.VelocityOfPropagation = Convert.ToSingle(tDRRow.VelocityOfPropagationDefalutValue);
+                    TDRDevices.CampbellTDR100 campbellTDR100 = new CampbellTDR100();
+                    campbellTDR100.Id = tdrRow.Id;
+                    campbellTDR100.Name = tdrRow.Name;
+                    if (!tdrRow.IsSerialNumberNull()) campbellTDR100.SerialNumber = tdrRow.SerialNumber;
+                    campbellTDR100.CursorPosition = Convert.ToSingle(tdrRow.CursorPositionDefaultValue);
+                    campbellTDR100.VelocityOfPropagation = Convert.ToSingle(tdrRow.VelocityOfPropagationDefalutValue);
                     // This model keeps its averaging setting in the noise filter column, and its
                     // window length in the distance-between-samples column.
-                    campbellTDR1001.WaveformAveraging = tDRRow.NoiseFilterDefalutValue;
-                    campbellTDR1001.MinCursorPosition = tDRRow.MinCursorPositionDefalutValue;
-                    campbellTDR1001.MaxCursorPosition = tDRRow.MaxCursorPositionDefalutValue;
-                    campbellTDR1001.WindowLength = tDRRow.DistanceBetweenSamplesDefaultValue;
-                    campbellTDR1001.NumberOfWavePoints = tDRRow.NumberOfWavePointsDefaultValue;
-                    campbellTDR1001.DistanceUnits = (DistanceUnit)tDRRow.DistanceUnitsId;
-                    campbellTDR1001.TimeUnits = (TimeUnit)tDRRow.TimeUnitsId;
-                    campbellTDR1001.PulseSlopeConstant = tDRRow.PulseSlopeConstant;
-                    device = campbellTDR1001;
+                    campbellTDR100.WaveformAveraging = tdrRow.NoiseFilterDefalutValue;
+                    campbellTDR100.MinCursorPosition = tdrRow.MinCursorPositionDefalutValue;
+                    campbellTDR100.MaxCursorPosition = tdrRow.MaxCursorPositionDefalutValue;
+                    campbellTDR100.WindowLength = tdrRow.DistanceBetweenSamplesDefaultValue;
+                    campbellTDR100.NumberOfWavePoints = tdrRow.NumberOfWavePointsDefaultValue;
+                    campbellTDR100.DistanceUnits = (DistanceUnit)tdrRow.DistanceUnitsId;
+                    campbellTDR100.TimeUnits = (TimeUnit)tdrRow.TimeUnitsId;
+                    campbellTDR100.PulseSlopeConstant = tdrRow.PulseSlopeConstant;
+                    device = campbellTDR100;
                     break;
                 case TDRDeviceType.Virtual:
                     TDRDevices.VirtualTDR virtualTDR = new VirtualTDR();
-                    virtualTDR.Id = tDRRow.Id;
-                    virtualTDR.Name = tDRRow.Name;
-                    if (!tDRRow.IsSerialNumberNull()) virtualTDR.SerialNumber = tDRRow.SerialNumber;
-                    virtualTDR.CursorPosition = Convert.ToSingle(tDRRow.CursorPositionDefaultValue);
-                    virtualTDR.VelocityOfPropagation = Convert.ToSingle(tDRRow.VelocityOfPropagationDefalutValue);
-                    virtualTDR.MinCursorPosition = tDRRow.MinCursorPositionDefalutValue;
-                    virtualTDR.MaxCursorPosition = tDRRow.MaxCursorPositionDefalutValue;
-                    virtualTDR.WindowLength = tDRRow.DistanceBetweenSamplesDefaultValue;
-                    virtualTDR.NumberOfWavePoints = tDRRow.NumberOfWavePointsDefaultValue;
-                    virtualTDR.DistanceUnits = (DistanceUnit)tDRRow.DistanceUnitsId;
-                    virtualTDR.TimeUnits = (TimeUnit)tDRRow.TimeUnitsId;
-                    virtualTDR.PulseSlopeConstant = tDRRow.PulseSlopeConstant;
+                    virtualTDR.Id = tdrRow.Id;
+                    virtualTDR.Name = tdrRow.Name;
+                    if (!tdrRow.IsSerialNumberNull()) virtualTDR.SerialNumber = tdrRow.SerialNumber;
+                    virtualTDR.CursorPosition = Convert.ToSingle(tdrRow.CursorPositionDefaultValue);
+                    virtualTDR.VelocityOfPropagation = Convert.ToSingle(tdrRow.VelocityOfPropagationDefalutValue);
+                    virtualTDR.MinCursorPosition = tdrRow.MinCursorPositionDefalutValue;
+                    virtualTDR.MaxCursorPosition = tdrRow.MaxCursorPositionDefalutValue;
+                    virtualTDR.WindowLength = tdrRow.DistanceBetweenSamplesDefaultValue;
+                    virtualTDR.NumberOfWavePoints = tdrRow.NumberOfWavePointsDefaultValue;
+                    virtualTDR.DistanceUnits = (DistanceUnit)tdrRow.DistanceUnitsId;
+                    virtualTDR.TimeUnits = (TimeUnit)tdrRow.TimeUnitsId;
+                    virtualTDR.PulseSlopeConstant = tdrRow.PulseSlopeConstant;
                     device = virtualTDR;
                     break;
                 case TDRDeviceType.TraseSystem:
                     TraseTDR traseTDR = new TraseTDR();
-                    traseTDR.Id = tDRRow.Id;
-                    traseTDR.Name = tDRRow.Name;
-                    if (!tDRRow.IsSerialNumberNull()) traseTDR.SerialNumber = tDRRow.SerialNumber;
-                    traseTDR.CursorPosition = Convert.ToSingle(tDRRow.CursorPositionDefaultValue);
-                    traseTDR.VelocityOfPropagation = Convert.ToSingle(tDRRow.VelocityOfPropagationDefalutValue);
-                    traseTDR.MinCursorPosition = tDRRow.MinCursorPositionDefalutValue;
-                    traseTDR.MaxCursorPosition = tDRRow.MaxCursorPositionDefalutValue;
-                    traseTDR.WindowLength = tDRRow.DistanceBetweenSamplesDefaultValue;
-                    traseTDR.NumberOfWavePoints = tDRRow.NumberOfWavePointsDefaultValue;
-                    traseTDR.DistanceUnits = (DistanceUnit)tDRRow.DistanceUnitsId;
-                    traseTDR.TimeUnits = (TimeUnit)tDRRow.TimeUnitsId;
-                    traseTDR.PulseSlopeConstant = tDRRow.PulseSlopeConstant;
+                    traseTDR.Id = tdrRow.Id;
+                    traseTDR.Name = tdrRow.Name;
+                    if (!tdrRow.IsSerialNumberNull()) traseTDR.SerialNumber = tdrRow.SerialNumber;
+                    traseTDR.CursorPosition = Convert.ToSingle(tdrRow.CursorPositionDefaultValue);
+                    traseTDR.VelocityOfPropagation = Convert.ToSingle(tdrRow.VelocityOfPropagationDefalutValue);
+                    traseTDR.MinCursorPosition = tdrRow.MinCursorPositionDefalutValue;
+                    traseTDR.MaxCursorPosition = tdrRow.MaxCursorPositionDefalutValue;
+                    traseTDR.WindowLength = tdrRow.DistanceBetweenSamplesDefaultValue;
+                    traseTDR.NumberOfWavePoints = tdrRow.NumberOfWavePointsDefaultValue;
+                    traseTDR.DistanceUnits = (DistanceUnit)tdrRow.DistanceUnitsId;
+                    traseTDR.TimeUnits = (TimeUnit)tdrRow.TimeUnitsId;
+                    traseTDR.PulseSlopeConstant = tdrRow.PulseSlopeConstant;
                     device = traseTDR;
                     break;
                 default:
