@@ -335,9 +335,7 @@ namespace TDRStudio.BLL
 
         [DataObjectMethod(DataObjectMethodType.Select, true)]
         public AnalysisDataTable GetAnalysis() {
-            AnalysisDataTable analyses = Adapter.GetData();
-
-            return analyses;
+            return Adapter.GetData();
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, false)]

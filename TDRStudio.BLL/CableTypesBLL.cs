@@ -91,17 +91,13 @@ namespace TDRStudio.BLL
         [DataObjectMethod(DataObjectMethodType.Select, true)]
         public CableTypeDataTable GetCableTypes()
         {
-            CableTypeDataTable dt = Adapter.GetData();
-
-            return dt;
+            return Adapter.GetData();
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, false)]
         public CableTypeDataTable GetCableTypeById(int id)
         {
-            CableTypeDataTable dt = Adapter.GetDataById(id);
-
-            return dt;
+            return Adapter.GetDataById(id);
         }
 
         /// <summary>

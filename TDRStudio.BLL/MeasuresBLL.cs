@@ -110,26 +110,20 @@ namespace TDRStudio.BLL
         [DataObjectMethod(DataObjectMethodType.Select, true)]
         public MeasureDataTable GetMeasures()
         {
-            MeasureDataTable dt = Adapter.GetData();
-
-            return dt;
+            return Adapter.GetData();
         }
 
 
         [DataObjectMethod(DataObjectMethodType.Select, false)]
         public MeasureDataTable GetMeasureById(int id)
         {
-            MeasureDataTable dt = Adapter.GetDataById(id);
-
-            return dt;
+            return Adapter.GetDataById(id);
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, false)]
         public MeasureDataTable GetMeasuresByProjectBranchId(int branchId)
         {
-            MeasureDataTable dt = Adapter.GetDataByProjectBranchId(branchId);
-
-            return dt;
+            return Adapter.GetDataByProjectBranchId(branchId);
         }
 
         /// <summary>

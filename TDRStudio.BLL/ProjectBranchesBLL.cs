@@ -49,43 +49,37 @@ namespace TDRStudio.BLL
         [DataObjectMethod(DataObjectMethodType.Select, true)]
         public ProjectBranchDataTable GetProjectBranches()
         {
-            ProjectBranchDataTable dt = Adapter.GetData();
-            return dt;
+            return Adapter.GetData();
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, false)]
         public ProjectBranchDataTable GetProjectBranchById(int id)
         {
-            ProjectBranchDataTable dt = Adapter.GetDataById(id);
-            return dt;
+            return Adapter.GetDataById(id);
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, false)]
         public ProjectBranchDataTable GetProjectTree(int projectId)
         {
-            ProjectBranchDataTable dt = Adapter.GetTreeByProjectId(projectId);
-            return dt;
+            return Adapter.GetTreeByProjectId(projectId);
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, false)]
         public ProjectBranchDataTable GetProjectBranchByCableId(int cableId)
         {
-            ProjectBranchDataTable dt = Adapter.GetDataByCableId(cableId);
-            return dt;
+            return Adapter.GetDataByCableId(cableId);
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, false)]
         public ProjectBranchDataTable GetProjectBranchByProbeId(int probeId)
         {
-            ProjectBranchDataTable dt = Adapter.GetDataByProbeId(probeId);
-            return dt;
+            return Adapter.GetDataByProbeId(probeId);
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, false)]
         public ProjectBranchDataTable GetProjectBranchByMultiplexerId(int multiplexerId)
         {
-            ProjectBranchDataTable dt = Adapter.GetDataByMultiplexerId(multiplexerId);
-            return dt;
+            return Adapter.GetDataByMultiplexerId(multiplexerId);
         }
 
         /// <summary>
