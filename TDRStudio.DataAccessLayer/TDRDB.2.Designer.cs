@@ -50,44 +50,44 @@ namespace TDRStudio.DataAccessLayer {
             public event ProjectRowChangeEventHandler ProjectRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.al += value;
+                    this.projectRowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.al -= value;
+                    this.projectRowChanging -= value;
                 }
             }
             
             public event ProjectRowChangeEventHandler ProjectRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.am += value;
+                    this.projectRowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.am -= value;
+                    this.projectRowChanged -= value;
                 }
             }
             
             public event ProjectRowChangeEventHandler ProjectRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.an += value;
+                    this.projectRowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.an -= value;
+                    this.projectRowDeleting -= value;
                 }
             }
             
             public event ProjectRowChangeEventHandler ProjectRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ao += value;
+                    this.projectRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ao -= value;
+                    this.projectRowDeleted -= value;
                 }
             }
             
@@ -193,32 +193,32 @@ namespace TDRStudio.DataAccessLayer {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.am != null)) {
-                    this.am(this, new ProjectRowChangeEvent(((ProjectRow)(e.Row)), e.Action));
+                if ((this.projectRowChanged != null)) {
+                    this.projectRowChanged(this, new ProjectRowChangeEvent(((ProjectRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.al != null)) {
-                    this.al(this, new ProjectRowChangeEvent(((ProjectRow)(e.Row)), e.Action));
+                if ((this.projectRowChanging != null)) {
+                    this.projectRowChanging(this, new ProjectRowChangeEvent(((ProjectRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ao != null)) {
-                    this.ao(this, new ProjectRowChangeEvent(((ProjectRow)(e.Row)), e.Action));
+                if ((this.projectRowDeleted != null)) {
+                    this.projectRowDeleted(this, new ProjectRowChangeEvent(((ProjectRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.an != null)) {
-                    this.an(this, new ProjectRowChangeEvent(((ProjectRow)(e.Row)), e.Action));
+                if ((this.projectRowDeleting != null)) {
+                    this.projectRowDeleting(this, new ProjectRowChangeEvent(((ProjectRow)(e.Row)), e.Action));
                 }
             }
             

@@ -3277,13 +3277,13 @@ namespace TDRStudio.DataAccessLayer {
             
             private global::System.Data.DataColumn columnFolderId;
             
-            private ProjectRowChangeEventHandler al;
+            private ProjectRowChangeEventHandler projectRowChanging;
             
-            private ProjectRowChangeEventHandler am;
+            private ProjectRowChangeEventHandler projectRowChanged;
             
-            private ProjectRowChangeEventHandler an;
+            private ProjectRowChangeEventHandler projectRowDeleting;
             
-            private ProjectRowChangeEventHandler ao;
+            private ProjectRowChangeEventHandler projectRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectDataTable() {
