@@ -974,7 +974,7 @@ namespace TDRStudio.DataAccessLayer {
             public double Length {
                 get {
                     // Plain cast with no DBNull guard, like the other numeric PROBE columns except
-                    // DistanceUnitsName.
+                    // OpenedInfiniteValue and ShortcircuitedInfiniteValue.
                     return ((double)(this[this.tablePROBE.LengthColumn]));
                 }
                 set {
@@ -1036,9 +1036,7 @@ namespace TDRStudio.DataAccessLayer {
             public string DistanceUnitsName {
                 get {
                     try {
-                        // The only guarded column in PROBE, and no IsDistanceUnitsNameNull helper
-                        // exists in this class. Callers can test it with IsNull on the column
-                        // instead.
+                        // The column may hold DBNull. Call IsDistanceUnitsNameNull before reading.
                         return ((string)(this[this.tablePROBE.DistanceUnitsNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
