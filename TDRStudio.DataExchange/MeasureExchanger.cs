@@ -70,10 +70,9 @@ namespace TDRStudio.DataExchange
                 items = measuresRows[7].Split(separator);
                 double dist_div = Convert.ToDouble(items[1]);
 
-                // Row 9 holds the dates and row 10 the times, one column per wave. column_start is
-                // used as a row index here.
-                int row_start = 9;
-                int column_start = 10;
+                // Row 9 holds the dates and row 10 the times, one column per wave.
+                int row_dates = 9;
+                int row_times = 10;
                 // Samples start at row 16, with one row per sample and one column per wave from
                 // column 3. The first three columns are index, time and an empty field.
                 int row_waveStart = 16;
@@ -126,8 +125,8 @@ namespace TDRStudio.DataExchange
 
                 // The date and time fields line up with the wave columns, so wave i is at field i
                 // + 3.
-                string[] dates = measuresRows[row_start].Split(separator);
-                string[] times = measuresRows[column_start].Split(separator);
+                string[] dates = measuresRows[row_dates].Split(separator);
+                string[] times = measuresRows[row_times].Split(separator);
 
                 for (int i = 0; i < nwaves; i++)
                 {
