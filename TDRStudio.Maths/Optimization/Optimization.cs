@@ -274,8 +274,7 @@ namespace TDRStudio.Maths.Optimization
     {
         public override double Minimize(FunctionToOptimizate f, double[] initialValues, double[] lowerBounds, double[] upperBounds, int maxNumberOfIterations, double bestFit, out double[] optimizedValues)
         {
-            double result = minimization(f, initialValues, lowerBounds, upperBounds, maxNumberOfIterations, bestFit, out optimizedValues);
-            return result;
+            return minimization(f, initialValues, lowerBounds, upperBounds, maxNumberOfIterations, bestFit, out optimizedValues);
         }
 
         public override void BeginAsyncMinimize(FunctionToOptimizate f, double[] initialValues, double[] lowerBounds, double[] upperBounds, int maxNumberOfIterations, double bestFit)
@@ -501,7 +500,7 @@ namespace TDRStudio.Maths.Optimization
                         // Step length along the direction that reaches this parameter's upper
                         // bound. Its sign shows which side of the current point it lies on; when
                         // it is zero, the direction's sign does.
-                        gp = ((double)maxBounds[j] - (double)parameters[j]) / initDir[j];
+                        gp = (maxBounds[j] - parameters[j]) / initDir[j];
                         if ((gp < 0 || gp == 0 && initDir[j] < 0) && (gp > calculatedPoints[0]))
                         {
                             calculatedPoints[0] = gp;
@@ -513,7 +512,7 @@ namespace TDRStudio.Maths.Optimization
                         }
 
 
-                        gp = ((double)minBounds[j] - (double)(parameters[j])) / initDir[j];
+                        gp = (minBounds[j] - parameters[j]) / initDir[j];
                         if ((gp < 0 || gp == 0 && initDir[j] > 0) && (gp > calculatedPoints[0]))
                         {
                             calculatedPoints[0] = gp;
