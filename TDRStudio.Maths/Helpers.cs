@@ -15,7 +15,6 @@ namespace TDRStudio.Maths
         /// </summary>
         public static ILNumerics.complex Ewater2(double T, double f)
         {
-            ILNumerics.complex Everything;
             double a1 = 5.7230, a2 = 0.022379, a3 = -0.00071237;
             double b1 = 5.0478, b2 = -0.070315, b3 = 0.00060059;
             double c1 = 3.6143, c2 = 0.028841;
@@ -26,8 +25,7 @@ namespace TDRStudio.Maths
             double E3 = c1 + c2 * T;
             double E4 = (45 + T)/(d1 + d2 * T + d3 * Math.Pow(T,2));
             double testFrecuenca = (f * 1e-9);
-            Everything =(E0 - E1) / (new ILNumerics.complex(1, testFrecuenca/ E2))  + (E1 - E3) /  ( new ILNumerics.complex (1, testFrecuenca / E4)) + E3;
-            return Everything;
+            return (E0 - E1) / (new ILNumerics.complex(1, testFrecuenca/ E2))  + (E1 - E3) /  ( new ILNumerics.complex (1, testFrecuenca / E4)) + E3;
         }
     }
 }
