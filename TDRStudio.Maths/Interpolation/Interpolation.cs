@@ -222,23 +222,23 @@ namespace TDRStudio.Maths.Interpolation
         }
         public double[] InterpolateNone(double[] xValues, double[] yValues, double[] xi)
         {
-            return Interpolate(xValues, yValues, xi, TDRStudio.Maths.Interpolation.Interpolation.InterpolationMode.None);
+            return Interpolate(xValues, yValues, xi, InterpolationMode.None);
         }
         public double[] InterpolateCuadratic(double[] xValues, double[] yValues, double[] xi)
         {
-            return Interpolate(xValues, yValues, xi, TDRStudio.Maths.Interpolation.Interpolation.InterpolationMode.Cuadratic);
+            return Interpolate(xValues, yValues, xi, InterpolationMode.Cuadratic);
         }
         public double[] InterpolateLinear(double[] xValues, double[] yValues, double[] xi)
         {
-            return Interpolate(xValues, yValues, xi, TDRStudio.Maths.Interpolation.Interpolation.InterpolationMode.Linear);
+            return Interpolate(xValues, yValues, xi, InterpolationMode.Linear);
         }
         public double[] InterpolateSpline(double[] xValues, double[] yValues, double[] xi)
         {
-            return Interpolate(xValues, yValues, xi, TDRStudio.Maths.Interpolation.Interpolation.InterpolationMode.Spline);
+            return Interpolate(xValues, yValues, xi, InterpolationMode.Spline);
         }
         public double[] InterpolatePiecewise(double[] xValues, double[] yValues, double[] xi)
         {
-            return Interpolate(xValues, yValues, xi, TDRStudio.Maths.Interpolation.Interpolation.InterpolationMode.Piecewise);
+            return Interpolate(xValues, yValues, xi, InterpolationMode.Piecewise);
         }
     }
 }
