@@ -175,18 +175,18 @@ namespace TDRStudio.Maths.Interpolation
                             // cociente * md to the next one; the Hermite parameter is the position's
                             // fraction across it.
                             idxInf = Convert.ToInt32(Math.Floor(cociente * md));
-                            double h_00 = cociente * md - idxInf;
-                            h_00_t = 2 * Math.Pow(h_00, 3) - 3 * Math.Pow(h_00, 2) + 1;
-                            double h_10 = -2 * Math.Pow(h_00, 3) + 3 * Math.Pow(h_00, 2);
-                            h_10_t = Math.Pow(h_00, 3) - 2 * Math.Pow(h_00, 2) + h_00;
-                            h_11_t = Math.Pow(h_00, 3) - Math.Pow(h_00, 2);
+                            double fraction = cociente * md - idxInf;
+                            h_00_t = 2 * Math.Pow(fraction, 3) - 3 * Math.Pow(fraction, 2) + 1;
+                            double h_01 = -2 * Math.Pow(fraction, 3) + 3 * Math.Pow(fraction, 2);
+                            h_10_t = Math.Pow(fraction, 3) - 2 * Math.Pow(fraction, 2) + fraction;
+                            h_11_t = Math.Pow(fraction, 3) - Math.Pow(fraction, 2);
                             // The slopes are one-sided differences. They read idx-1 and idx+1; at the
                             // signal's first sample m0 takes the difference after it.
                             idInf = Math.Max(referenceStart + idxInf, 1);
                             m0_t = (yValues[idInf] - yValues[idInf - 1]) / (xValues[idInf] - xValues[idInf - 1]);
                             m1_t = (yValues[referenceStart + idxInf + 1] - yValues[referenceStart + idxInf]) / (xValues[referenceStart + idxInf + 1] - xValues[referenceStart + idxInf]);
                             // The slopes are per unit of x: times the segment's width they fit the parameter.
-                            yi[md] = h_00_t * yValues[referenceStart + idxInf] + h_10 * yValues[referenceStart + idxInf + 1]
+                            yi[md] = h_00_t * yValues[referenceStart + idxInf] + h_01 * yValues[referenceStart + idxInf + 1]
                                    + (h_10_t * m0_t + h_11_t * m1_t) * (xValues[referenceStart + idxInf + 1] - xValues[referenceStart + idxInf]);
                         }
                         break;
@@ -194,11 +194,11 @@ namespace TDRStudio.Maths.Interpolation
                         for (md = 1; md < N - 1; md++)
                         {
                             idxInf = Convert.ToInt32(Math.Floor(cociente * md));
-                            double h_00 = cociente * md - idxInf;
-                            h_00_t = 2 * Math.Pow(h_00, 3) - 3 * Math.Pow(h_00, 2) + 1;
-                            double h_10 = -2 * Math.Pow(h_00, 3) + 3 * Math.Pow(h_00, 2);
-                            h_10_t = Math.Pow(h_00, 3) - 2 * Math.Pow(h_00, 2) + h_00;
-                            h_11_t = Math.Pow(h_00, 3) - Math.Pow(h_00, 2);
+                            double fraction = cociente * md - idxInf;
+                            h_00_t = 2 * Math.Pow(fraction, 3) - 3 * Math.Pow(fraction, 2) + 1;
+                            double h_01 = -2 * Math.Pow(fraction, 3) + 3 * Math.Pow(fraction, 2);
+                            h_10_t = Math.Pow(fraction, 3) - 2 * Math.Pow(fraction, 2) + fraction;
+                            h_11_t = Math.Pow(fraction, 3) - Math.Pow(fraction, 2);
                             // Slopes are averages of the neighbor differences. At the signal's first
                             // and last samples the missing difference is replaced by the one inside.
                             idInf = Math.Max(referenceStart + idxInf, 1);
@@ -212,7 +212,7 @@ namespace TDRStudio.Maths.Interpolation
                                  + (yValues[referenceStart + idxInf + 1] - yValues[referenceStart + idxInf])
                                  / (2 * (xValues[referenceStart + idxInf + 1] - xValues[referenceStart + idxInf]));
                             // The slopes are per unit of x: times the segment's width they fit the parameter.
-                            yi[md] = h_00_t * yValues[referenceStart + idxInf] + h_10 * yValues[referenceStart + idxInf + 1]
+                            yi[md] = h_00_t * yValues[referenceStart + idxInf] + h_01 * yValues[referenceStart + idxInf + 1]
                                    + (h_10_t * m0_t + h_11_t * m1_t) * (xValues[referenceStart + idxInf + 1] - xValues[referenceStart + idxInf]);
                         }
                         break;
