@@ -123,7 +123,8 @@ namespace TDRStudio.Maths.Interpolation
                                 md = idxInf + 1;
                                 tt1 = yValues[referenceStart + idInf];
                                 tt2 = yValues[referenceStart + idSup];
-                                if (idxInf == N - 2)
+                                // Past the signal's last sample, that sample stands in for idx+1.
+                                if (referenceStart + md == yValues.Length)
                                     t3 = tt2;
                                 else
                                     t3 = yValues[referenceStart + md];

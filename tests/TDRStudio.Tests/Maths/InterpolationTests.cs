@@ -20,6 +20,9 @@ namespace TDRStudio.Tests.Maths
 
             Assert.Equal(line, interpolation.InterpolateLinear(x, y, xi));
             Assert.Equal(line, interpolation.InterpolateCuadratic(x, y, xi).Select(v => Math.Round(v, 9)));
+            // Downsampling x = 0..7 onto 4 points: the first inner point uses the samples 1, 2 and 3.
+            double[] xi7 = { 0, 7 / 3.0, 14 / 3.0, 7 };
+            Assert.Equal(xi7.Select(v => Math.Round(2 * v + 1, 9)), interpolation.InterpolateCuadratic(x, y, xi7).Select(v => Math.Round(v, 9)));
             // None takes the nearest sample.
             Assert.Equal(new double[] { 1, 5, 13, 21 }, interpolation.InterpolateNone(x, y, new[] { 0, 2.4, 5.6, 10 }));
 
@@ -45,6 +48,12 @@ namespace TDRStudio.Tests.Maths
             Assert.Equal(line, interpolation.InterpolateCuadratic(x, y, xi).Select(v => Math.Round(v, 9)));
             Assert.Equal(line, interpolation.InterpolateSpline(x, y, xi).Select(v => Math.Round(v, 9)));
             Assert.Equal(line, interpolation.InterpolatePiecewise(x, y, xi).Select(v => Math.Round(v, 9)));
+
+            // Quadratic over the last three samples: the point in the last half-sample has no sample
+            // after the window and takes the last one in its place; those before it follow the line.
+            double[] end = interpolation.InterpolateCuadratic(x, y, new[] { 8, 8.4, 8.8, 9.2, 9.6, 10 });
+            Assert.Equal(new[] { 17, 17.8, 18.6, 19.4 }, end.Take(4).Select(v => Math.Round(v, 9)));
+            Assert.Equal(21, end[5]);
         }
     }
 }
