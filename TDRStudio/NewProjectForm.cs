@@ -523,7 +523,7 @@ namespace TDRStudio
             }
             catch (Exception ex)
             {
-                MessageBox.Show("" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             // Default analysis settings are added only once a project id exists, copied field by

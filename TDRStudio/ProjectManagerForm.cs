@@ -129,13 +129,13 @@ namespace TDRStudio
                         update = true;
                     else
                     {
-                        int actualVersion = 14;
+                        int latestVersion = 14;
                         // Packs the stored version into one number, major times ten plus minor.
                         // For example, 1.3 becomes 13, which is below 14, so only the 1.4 script
                         // runs.
                         currentVersion = dBVersion[0].MajorVersion * 10 + dBVersion[0].MinorVersion;
 
-                        update = actualVersion > currentVersion;
+                        update = latestVersion > currentVersion;
                     }
 
                 }
@@ -657,7 +657,6 @@ namespace TDRStudio
             TDRStudio.DataAccessLayer.TDRDB.FolderRow parentFolder = folder[0];
 
             int? newFolderId;
-            newFolderId = null;
 
             // On success, AddFolder returns true and hands back the new id through newFolderId.
             if (foldersBll.AddFolder("New folder", "", out newFolderId, folderId))
@@ -665,18 +664,17 @@ namespace TDRStudio
                 // New folder was created 
                 TDRStudio.DataAccessLayer.TDRDB.FolderRow newFolder = foldersBll.GetFolderById((int)newFolderId)[0];
                 
-                TreeNode actualNode;
+                TreeNode parentNode;
                 if (FolderTreeView.SelectedNode == null)
                 {
-                    actualNode = FolderTreeView.Nodes[0];
+                    parentNode = FolderTreeView.Nodes[0];
                 }
                 else
                 {
-                    actualNode = FolderTreeView.SelectedNode;
+                    parentNode = FolderTreeView.SelectedNode;
                 }
 
                 TreeNode node = new TreeNode();
-                node = new TreeNode();
                 node.Tag = newFolder;
                 node.Name = newFolder.Id.ToString();
                 node.Text = newFolder.Name;
@@ -684,7 +682,7 @@ namespace TDRStudio
                 node.ImageKey = "Closed";
                 node.SelectedImageKey = "Opened";
 
-                actualNode.Nodes.Add(node);
+                parentNode.Nodes.Add(node);
                 // Selecting the new node fills the name box through AfterSelect, and focus goes
                 // there so the default name can be edited.
                 FolderTreeView.SelectedNode = node;

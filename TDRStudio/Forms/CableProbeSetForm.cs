@@ -529,15 +529,15 @@ namespace TDRStudio.Forms
         /// </summary>
         private void proposeOtherDataValues()
         {
-            double cableDistUnitAccord = 1 / Math.Pow(10, (int)rg58CableConfig.Cable.DistanceUnits - 1);
-            double probeDistUnitAccord = 1 / Math.Pow(10, (int)probeConfigurator.Probe.DistanceUnits - 1);
+            double cableDistUnitFactor = 1 / Math.Pow(10, (int)rg58CableConfig.Cable.DistanceUnits - 1);
+            double probeDistUnitFactor = 1 / Math.Pow(10, (int)probeConfigurator.Probe.DistanceUnits - 1);
 
             // Fallback used when the cable has no velocity of propagation.
             double cableVelocityOfPropagation = 0.66d;
             if (rg58CableConfig.Cable.VelocityOfPropagation != null)
                 cableVelocityOfPropagation = (double)rg58CableConfig.Cable.VelocityOfPropagation;
-            double cableLength = rg58CableConfig.Cable.Length * cableDistUnitAccord * (0.99 / cableVelocityOfPropagation);
-            double firstPeak = cableLength + probeConfigurator.Probe.EpoxyCasingWidth * probeDistUnitAccord * (0.99 / cableVelocityOfPropagation);
+            double cableLength = rg58CableConfig.Cable.Length * cableDistUnitFactor * (0.99 / cableVelocityOfPropagation);
+            double firstPeak = cableLength + probeConfigurator.Probe.EpoxyCasingWidth * probeDistUnitFactor * (0.99 / cableVelocityOfPropagation);
             cursorPositionTextBox.Text = cableLength.ToString();
             firstPeakTextBox.Text = firstPeak.ToString();
         }
@@ -1131,8 +1131,8 @@ namespace TDRStudio.Forms
             if (rg58CableConfig.Cable.Id > 0)
             {
                 ProjectBranchesBLL pbBll = new ProjectBranchesBLL();
-                TDRDB.ProjectBranchDataTable pbArray = pbBll.GetProjectBranchByCableId(rg58CableConfig.Cable.Id);
-                if (pbArray.Count > 0)
+                TDRDB.ProjectBranchDataTable branchesUsingCable = pbBll.GetProjectBranchByCableId(rg58CableConfig.Cable.Id);
+                if (branchesUsingCable.Count > 0)
                 {
                     MessageBox.Show("Unable to delete selected cable. It is currently in use. Remove all references from this or any other project before deleting the cable.",
                     "Unable to delete selected cable.",
@@ -1172,8 +1172,8 @@ namespace TDRStudio.Forms
             if (probeConfigurator.Probe.Id > 0)
             {
                 ProjectBranchesBLL pbBll = new ProjectBranchesBLL();
-                TDRDB.ProjectBranchDataTable pbArray = pbBll.GetProjectBranchByProbeId(probeConfigurator.Probe.Id);
-                if (pbArray.Count > 0)
+                TDRDB.ProjectBranchDataTable branchesUsingProbe = pbBll.GetProjectBranchByProbeId(probeConfigurator.Probe.Id);
+                if (branchesUsingProbe.Count > 0)
                 {
                     MessageBox.Show("Unable to delete selected probe. It is currently in use. Remove all references from this or any other project before deleting the probe.",
                     "Unable to delete selected probe.",
