@@ -12,7 +12,7 @@ namespace TDRStudio.BLL
     /// </summary>
     public class AnalysisBLL
     {
-        private AnalysisTableAdapter _anAnalysisAdapter = null;
+        private AnalysisTableAdapter _analysisAdapter = null;
         /// <summary>
         /// The adapter is created lazily on first access and reused afterwards. The creation is not
         /// synchronized.
@@ -21,10 +21,10 @@ namespace TDRStudio.BLL
         {
             get
             {
-                if (_anAnalysisAdapter == null)
-                    _anAnalysisAdapter = new AnalysisTableAdapter();
+                if (_analysisAdapter == null)
+                    _analysisAdapter = new AnalysisTableAdapter();
 
-                return _anAnalysisAdapter;
+                return _analysisAdapter;
             }
         }
 

@@ -12,7 +12,7 @@ namespace TDRStudio.BLL
         /// Datatable adapter instance
         /// </summary>
         #region Private Variables
-        private TDRDBTableAdapters.AnalysisSettingsTableAdapter _anAnalysisSettingsAdapter = null;
+        private TDRDBTableAdapters.AnalysisSettingsTableAdapter _analysisSettingsAdapter = null;
         /// <summary>
         /// The adapter is created on first use and then reused for the life of this object, so
         /// every call on one instance goes through the same adapter.
@@ -21,10 +21,10 @@ namespace TDRStudio.BLL
         {
             get
             {
-                if (_anAnalysisSettingsAdapter == null)
-                    _anAnalysisSettingsAdapter = new TDRDBTableAdapters.AnalysisSettingsTableAdapter();
+                if (_analysisSettingsAdapter == null)
+                    _analysisSettingsAdapter = new TDRDBTableAdapters.AnalysisSettingsTableAdapter();
 
-                return _anAnalysisSettingsAdapter;
+                return _analysisSettingsAdapter;
             }
         }
         #endregion

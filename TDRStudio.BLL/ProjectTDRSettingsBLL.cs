@@ -242,7 +242,7 @@ namespace TDRStudio.BLL
                     // The Id argument is the device's own Id, stored as TDRId. The distance column
                     // receives the physical distance per division rather than the index, which is
                     // why loading the settings converts it back.
-                    resultOK = UpdateProjectTDRSetting(ProjectId, t1502.Id, t1502.WaveRetrievalDelay, t1502.VelocityOfPropagation, t1502.NoiseFilter, Convert.ToInt32(t1502.ZeroOffset), t1502.Vo, t1502.Vi, t1502.VerticalScale, t1502.VerticalPosition, t1502.MinCursorPosition, t1502.MaxCursorPosition, t1502.CursorPosition, t1502.DistancePerDivisionValue(), t1502.NumberOfWavePoints, Convert.ToInt32(t1502.DistanceUnits), Convert.ToInt32(t1502.TimeUnits));
+                    resultOK = UpdateProjectTDRSetting(ProjectId, t1502.Id, t1502.WaveRetrievalDelay, t1502.VelocityOfPropagation, t1502.NoiseFilter, Convert.ToInt32(t1502.ZeroOffset), t1502.Vo, t1502.Vi, t1502.VerticalScale, t1502.VerticalPosition, t1502.MinCursorPosition, t1502.MaxCursorPosition, t1502.CursorPosition, t1502.DistancePerDivisionValue(), t1502.NumberOfWavePoints, (int)t1502.DistanceUnits, (int)t1502.TimeUnits);
                     break;
                 case TDRDeviceType.Campbell:
                     resultOK = false;

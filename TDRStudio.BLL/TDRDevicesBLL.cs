@@ -105,7 +105,6 @@ namespace TDRStudio.BLL
 
         public bool AddTDRDevice(ref GenericTDR tdrDevice)
         {
-            TDRDB.TDRDataTable tdrTable = new TDRDB.TDRDataTable();
             // A null device returns false without touching the database.
             if (tdrDevice != null)
             {
@@ -113,7 +112,7 @@ namespace TDRStudio.BLL
                 // is treated as new. On success the key the row holds after Update is written back
                 // to the caller's device.
                 TDRDB.TDRRow tdrRow = ConvertToTDRRow(tdrDevice);
-                tdrTable = (TDRDB.TDRDataTable)tdrRow.Table;
+                TDRDB.TDRDataTable tdrTable = (TDRDB.TDRDataTable)tdrRow.Table;
                 tdrRow.Id = -1;
                 tdrTable.AddTDRRow(tdrRow);
                 int result = Adapter.Update(tdrTable);
