@@ -276,14 +276,14 @@ namespace TDRStudio.DataAccessLayer {
                 any2.MinOccurs = new decimal(1);
                 any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
                 sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute a1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                a1.Name = "namespace";
-                a1.FixedValue = ds.Namespace;
-                type.Attributes.Add(a1);
-                global::System.Xml.Schema.XmlSchemaAttribute a2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                a2.Name = "tableTypeName";
-                a2.FixedValue = "AnalysisSettingsDataTable";
-                type.Attributes.Add(a2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "AnalysisSettingsDataTable";
+                type.Attributes.Add(attribute2);
                 type.Particle = sequence;
                 global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
                 if (xs.Contains(dsSchema.TargetNamespace)) {
