@@ -29,14 +29,14 @@ namespace TDRStudio.DataExchange
                 // The buffer is sized to the whole stream, so this relies on a seekable stream
                 // with a known Length.
                 byte[] data = new byte[measuresFile.Length];
-                UTF8Encoding UTF8Encoding = new UTF8Encoding();
+                UTF8Encoding encoding = new UTF8Encoding();
 
                 int total = 0, read;
                 while ((read = measuresFile.Read(data, total, data.Length - total)) > 0)
                 {
                     total += read;
                 }
-                measures.Append(UTF8Encoding.GetString(data, 0, total));
+                measures.Append(encoding.GetString(data, 0, total));
 
                 // GetString keeps a leading byte-order mark as the character U+FEFF. It is removed
                 // here so it does not end up in the first field.
@@ -68,7 +68,7 @@ namespace TDRStudio.DataExchange
                 items = measuresRows[4].Split(separator);
                 int nwaves = Convert.ToInt32(items[1]);
                 items = measuresRows[7].Split(separator);
-                double dist_div = Convert.ToDouble(items[1]);
+                double ec_dist_div = Convert.ToDouble(items[1]);
 
                 // Row 9 holds the dates and row 10 the times, one column per wave.
                 int row_dates = 9;
@@ -89,8 +89,7 @@ namespace TDRStudio.DataExchange
                 {
                     for (int j = column_waveStart; j < column_waveEnd; j++)
                     {
-                        // The same row is split again for every column. Hoisting the split out of
-                        // the inner loop does not change the result.
+                        // The same row is split again for every column.
                         items = measuresRows[i].Split(separator);
                         waves[j - column_waveStart, i - row_waveStart] = Convert.ToDouble(items[j]);
                     }
@@ -98,7 +97,7 @@ namespace TDRStudio.DataExchange
 
                 // The EC waves are read only when EC Dist/Div is positive. Otherwise ecwaves stays
                 // all zeros and is never passed on.
-                if (dist_div > 0)
+                if (ec_dist_div > 0)
                 {
 
                     // The EC block starts three rows after the main waves: a blank row, the "EC
@@ -139,9 +138,9 @@ namespace TDRStudio.DataExchange
                     // This is the inverse of the export's DistanceBetweenSamples / 10 * 250. For
                     // example, a Dist/Div of 25 gives 25 * 10 / 250 = 1.0.
                     double horizontalResolution = lettura_in_cm * 10.0 / 250.0;
-                    double ecHorizontalResolution = dist_div * 10.0 / 250.0;
+                    double ecHorizontalResolution = ec_dist_div * 10.0 / 250.0;
 
-                    if (dist_div > 0)
+                    if (ec_dist_div > 0)
                     {
                         // The date and time strings are joined with a space and parsed with the
                         // current culture.
@@ -262,12 +261,12 @@ namespace TDRStudio.DataExchange
 
                     // Row 7 holds EC Dist/Div. When the branch has no EC spacing it is written as
                     // 0, so the import skips the EC block.
-                    double dist_div = 0;
+                    double ec_dist_div = 0;
                     if (projectBranch.IsDistanceBetweenSamplesForCENull() == false)
                     {
-                        dist_div = projectBranch.DistanceBetweenSamplesForCE / 10.0 * 250.0;
+                        ec_dist_div = projectBranch.DistanceBetweenSamplesForCE / 10.0 * 250.0;
                     }
-                    buffer.AppendLine("EC Dist/Div" + separator + dist_div);
+                    buffer.AppendLine("EC Dist/Div" + separator + ec_dist_div);
 
                     // Rows 8 to 10 hold the media, dates and times. They start with two empty
                     // fields and a label, so the measure values begin at column 3.
@@ -336,7 +335,7 @@ namespace TDRStudio.DataExchange
 
                     // The EC block comes after one blank row, an "EC Waves" title and another
                     // blank row. It uses the same row layout and point count as the main waves.
-                    if (dist_div > 0)
+                    if (ec_dist_div > 0)
                     {
                         buffer.AppendLine();
                         buffer.AppendLine("EC Waves");
