@@ -13,7 +13,7 @@ namespace TDRStudio.Maths
         /// Complex permittivity of water as the sum of two Debye relaxations plus a high-frequency
         /// limit. T is the temperature in the fit's units and f is in Hz, scaled to GHz.
         /// </summary>
-        public static ILNumerics.complex Ewater2(double T, double f)
+        public static complex Ewater2(double T, double f)
         {
             double a1 = 5.7230, a2 = 0.022379, a3 = -0.00071237;
             double b1 = 5.0478, b2 = -0.070315, b3 = 0.00060059;
@@ -25,7 +25,7 @@ namespace TDRStudio.Maths
             double E3 = c1 + c2 * T;
             double E4 = (45 + T)/(d1 + d2 * T + d3 * Math.Pow(T,2));
             double testFrecuenca = (f * 1e-9);
-            return (E0 - E1) / (new ILNumerics.complex(1, testFrecuenca/ E2))  + (E1 - E3) /  ( new ILNumerics.complex (1, testFrecuenca / E4)) + E3;
+            return (E0 - E1) / (new complex(1, testFrecuenca/ E2))  + (E1 - E3) /  ( new complex (1, testFrecuenca / E4)) + E3;
         }
     }
 }

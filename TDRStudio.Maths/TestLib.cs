@@ -28,13 +28,13 @@ namespace TDRStudio.Maths
         }
 
         ILArray<double> excitacion;
-        public ILNumerics.ILArray<double> Excitacion
+        public ILArray<double> Excitacion
         {
             get { return excitacion; }
         }
 
         ILArray<complex> fy;
-        public ILNumerics.ILArray<complex> Fy
+        public ILArray<complex> Fy
         {
             get { return fy; }
         }
@@ -53,9 +53,9 @@ namespace TDRStudio.Maths
             excitacion = ILMath.zeros(1, NUMBEROFPOINTSBEFOREPULSE);
             // Zeros, rising edge, flat top of half the length, mirrored falling edge, then zeros
             // up to exactly NUMBEROFPOINTS samples.
-            excitacion = excitacion.Concat(new ILNumerics.ILArray<double>(Pulse),1);
+            excitacion = excitacion.Concat(new ILArray<double>(Pulse),1);
             excitacion = excitacion.Concat(ILMath.ones(1,NUMBEROFPOINTS/2),1);
-            excitacion = excitacion.Concat(new ILNumerics.ILArray<double>(Pulse.Reverse<double>().ToArray<double>()), 1);
+            excitacion = excitacion.Concat(new ILArray<double>(Pulse.Reverse().ToArray()), 1);
             // Padding length is 65536 - 140 - 4096 - 32768 = 28532, so the pulse must stay short
             // enough to keep this positive.
             excitacion = excitacion.Concat(ILMath.zeros(1,NUMBEROFPOINTS - 2*Pulse.Length - NUMBEROFPOINTSBEFOREPULSE - NUMBEROFPOINTS/2), 1);

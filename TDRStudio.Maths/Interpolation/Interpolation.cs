@@ -138,7 +138,7 @@ namespace TDRStudio.Maths.Interpolation
                                     m0_t = (idSup * t3 - idInf * t3 - md * tt2 + idInf * tt2 + md * tt1 - idSup * tt1) / denominador;
                                     m1_t = -(idSup * idSup * t3 - idInf * idInf * t3 - md * md * tt2 + idInf * idInf * tt2 + md * md * tt1 - idSup * idSup * tt1) / denominador;
                                     h_01_t = (idInf * idSup * idSup * t3 - idInf * idInf * idSup * t3 - idInf * md * md * tt2 + idInf * idInf * md * tt2 + idSup * md * md * tt1 - idSup * idSup * md * tt1) / denominador;
-                                    h_00_t = cociente * Convert.ToDouble(k);
+                                    h_00_t = cociente * k;
                                     // Evaluates the parabola through the three points at the
                                     // fractional index cociente * k.
                                     yi[k] = m0_t * h_00_t * h_00_t + m1_t * h_00_t + h_01_t;
@@ -163,7 +163,7 @@ namespace TDRStudio.Maths.Interpolation
                                     m0_t = (idSup * t3 - idInf * t3 - md * tt2 + idInf * tt2 + md * tt1 - idSup * tt1) / denominator;
                                     m1_t = -(idSup * idSup * t3 - idInf * idInf * t3 - md * md * tt2 + idInf * idInf * tt2 + md * md * tt1 - idSup * idSup * tt1) / denominator;
                                     h_01_t = (idInf * idSup * idSup * t3 - idInf * idInf * idSup * t3 - idInf * md * md * tt2 + idInf * idInf * md * tt2 + idSup * md * md * tt1 - idSup * idSup * md * tt1) / denominator;
-                                    h_00_t = cociente * Convert.ToDouble(k);
+                                    h_00_t = cociente * k;
                                     yi[k] = m0_t * h_00_t * h_00_t + m1_t * h_00_t + h_01_t;
                                 }
                             }

@@ -354,7 +354,7 @@ namespace TDRStudio.Maths.Optimization
             double ang3 = 90;
             double ang4 = 157;
             // Degrees-to-radians factor with pi cut to 8 digits.
-            double angle = 3.1415926 / 180;
+            double degreesToRadians = 3.1415926 / 180;
             // Variables para medir el tiempo de ejecución
 
             timer = new Stopwatch();
@@ -464,24 +464,24 @@ namespace TDRStudio.Maths.Optimization
                                         else
                                             if (StepNumber % 3 == 1)
                                             {
-                                                initDir[1] = Math.Cos(ang1 * angle);
-                                                initDir[0] = Math.Sin(ang1 * angle) * Math.Cos(ang2 * angle);
-                                                initDir[2] = Math.Sin(ang1 * angle) * Math.Sin(ang2 * angle);
+                                                initDir[1] = Math.Cos(ang1 * degreesToRadians);
+                                                initDir[0] = Math.Sin(ang1 * degreesToRadians) * Math.Cos(ang2 * degreesToRadians);
+                                                initDir[2] = Math.Sin(ang1 * degreesToRadians) * Math.Sin(ang2 * degreesToRadians);
                                                 initDir[3] = 0;
                                             }
                                             else
                                                 if (StepNumber % 3 == 2)
                                                 {
-                                                    initDir[1] = Math.Cos(ang3 * angle);
-                                                    initDir[0] = Math.Sin(ang3 * angle) * Math.Cos(ang4 * angle);
-                                                    initDir[2] = Math.Sin(ang3 * angle) * Math.Sin(ang4 * angle);
+                                                    initDir[1] = Math.Cos(ang3 * degreesToRadians);
+                                                    initDir[0] = Math.Sin(ang3 * degreesToRadians) * Math.Cos(ang4 * degreesToRadians);
+                                                    initDir[2] = Math.Sin(ang3 * degreesToRadians) * Math.Sin(ang4 * degreesToRadians);
                                                     initDir[3] = 0;
                                                 }
                                                 else
                                                 {
-                                                    initDir[1] = Math.Cos(ang3 * angle);
-                                                    initDir[0] = Math.Sin(ang3 * angle) * Math.Cos((ang4 + 90) * angle);
-                                                    initDir[2] = Math.Sin(ang3 * angle) * Math.Sin((ang4 + 90) * angle);
+                                                    initDir[1] = Math.Cos(ang3 * degreesToRadians);
+                                                    initDir[0] = Math.Sin(ang3 * degreesToRadians) * Math.Cos((ang4 + 90) * degreesToRadians);
+                                                    initDir[2] = Math.Sin(ang3 * degreesToRadians) * Math.Sin((ang4 + 90) * degreesToRadians);
                                                     initDir[3] = 0;
                                                 }
 
